@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PeldaLor.Klasy.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 using PeldaLor.Klasy;
 using System.Data;
 

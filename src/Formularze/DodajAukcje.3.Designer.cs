@@ -2,7 +2,6 @@ namespace PeldaLor.Formularze
 {
     using System;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraLayout.Utils;
     using SpiceLogic.HtmlEditorControl;
     using SpiceLogic.HtmlEditorControl.Domain.DesignTime;
     

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SpiceLogicLibrary.SpiceLogicComponents;
-using PeldaLor.Periferia.Slowniki;
 using DevExpress.XtraEditors.Repository;
-using PeldaLor.Periferia;
 using DevExpress.XtraLayout;
-using PeldaLor.Periferia.WebRequesty;
-using PeldaLor.Periferia.Multimedia;
 
 namespace PeldaLor.Formularze
 {

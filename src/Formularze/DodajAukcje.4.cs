@@ -8,9 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using PeldaLor.Klasy;
 using System.Windows.Forms;
-using Rebex.Mail;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 
 namespace PeldaLor.Formularze
 {

@@ -7,19 +7,15 @@ using DevExpress.XtraGrid.Columns;
 using System.Drawing.Imaging;
 using DevExpress.XtraRichEdit;
 using SpiceLogic.WinHTMLEditor.WinForm;
-using SpiceLogic.WinHTMLEditor.Domain;
 using DevExpress.XtraBars;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using DevExpress.Xpo;
 using PeldaLor.Klasy;
 using DevExpress.XtraTreeList.Nodes;
-using PeldaLor.Persistent;
 using DevExpress.XtraTreeList;
 using PeldaLor.Formularze;
-using PeldaLor.Persistent.DAL;
 using DevExpress.XtraGrid.Views.Grid;
-using PeldaLor.Klasy.Odwolania_do_API;
 
 
 namespace PeldaLor.Formularze

@@ -12,16 +12,13 @@ using System.Xml.Serialization;
 using System.Reflection.Emit;
 using System.Security.Policy;
 
-using WinFormHtmlEditor;
 
-using Rebex.Mail;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Xpo;
 using DevExpress.Data;
-using DevExpress.Xpo.Exceptions;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.XtraEditors.Controls;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.Utils;
 using DevExpress.Utils.Paint;
 using DevExpress.LookAndFeel;
@@ -17,8 +16,6 @@ using System.Runtime.InteropServices;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 using SpiceLogic.WinHTMLEditor.WinForm;
-using SpiceLogic.WinHTMLEditor.Framework;
-using SpiceLogic.WinHTMLEditor.Domain;
 using PeldaLor.Klasy;
 using DevExpress.XtraBars.Ribbon;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using PeldaLor.Properties;
-using PeldaLor.Klasy.WAPRO;
 
 namespace PeldaLor.Formularze
 {

@@ -3,11 +3,11 @@
 namespace PeldaLor.Formularze
 {
     using System;
+    using System.Data;
     using System.Windows.Forms;
     using DevExpress.Data.Filtering;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraTreeList.Columns;
     using PeldaLor.Klasy;
     using DevExpress.XtraLayout;
@@ -15,6 +15,20 @@ namespace PeldaLor.Formularze
 
     public partial class Konfiguracja : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>Set by Anuluj; MainForm treats a close with false as saved.</summary>
+        public bool bAnuluj;
+        private string idKontrahenta;
+        private int? idEtykietyZam;
+        private int? idStatusuZam;
+        private int? idSzablonuWiadomosci;
+        private string testKod;
+        private DataTable dtKurierzyaPaczka;
+        private DataTable dtKurierzyRUCH;
+
+        public Konfiguracja()
+        {
+            InitializeComponent();
+        }
 
         #region Metody
 
@@ -160,7 +174,7 @@ namespace PeldaLor.Formularze
             // "-12,50" is saved as "12.50". Text that does not parse as a decimal throws here,
             // after all earlier keys in this method have already been written, so a failed save
             // leaves the configuration partly updated.
-            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("KosztyTransakcjiWGrupieWartosc", "", Math.Pelsania(Convert.ToDecimal(txtKosztyDlaTransakcjiWGrupieWartosc.Text)).ToString().Replace(",", "."), Globalne.IdKonfiguracji.Value);
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("KosztyTransakcjiWGrupieWartosc", "", Math.Abs(Convert.ToDecimal(txtKosztyDlaTransakcjiWGrupieWartosc.Text)).ToString().Replace(",", "."), Globalne.IdKonfiguracji.Value);
 
             //NiePobierajZdjec
             Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("NiePobierajZdjec", "", chkNiePobierajZdjecAukcji.EditValue.ToString(), Globalne.IdKonfiguracji.Value);
@@ -266,6 +280,13 @@ namespace PeldaLor.Formularze
         #endregion Metody
 
         #region Obsługa zdarzeń
+
+        private void sbtnZapisz_Click(object sender, EventArgs e)
+        {
+            ZapiszParametry();
+            bAnuluj = false;
+            this.Close();
+        }
 
         private void sbtnAnuluj_Click(object sender, EventArgs e)
         {

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Microsoft.VisualBasic.PowerPacks;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Mask;
 using PeldaLor.Kontrolki;
-using PeldaLor.Helper;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
@@ -18,8 +16,6 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using DevExpress.Utils;
-using PeldaLor.Formularze.TransakcjeBF;
-using DevExpress.XtraRichEdit.Forms;
 using System.Runtime.Remoting.Contexts;
 
 #endregion

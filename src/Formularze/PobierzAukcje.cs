@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using PeldaLor.Klasy;
-using ePocztaLibraryExported;
 
 namespace PeldaLor.Formularze
 {

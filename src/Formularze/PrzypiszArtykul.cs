@@ -241,7 +241,7 @@ namespace PeldaLor.Formularze
             this.treeListKatWielopoziomowe.DataSource = (object)ProcedurySkladowane.PobierzKategorieMagazynuWielopoziomowe();
             this.treeListKatWielopoziomowe.OptionsBehavior.Editable = false;
             this.treeListKatWielopoziomowe.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.treeListKatWielopoziomowe.ShowButtonMode = ShowButtonModeEnum.ShowForFocusedRow;
+            this.treeListKatWielopoziomowe.ShowButtonMode = DevExpress.XtraTreeList.ShowButtonModeEnum.ShowForFocusedRow;
             this.treeListKatWielopoziomowe.GetNodeByVisibleIndex(0);
             this.treeListKatWielopoziomowe.EndUpdate();
             this.treeListKatWielopoziomowe.ExpandAll();

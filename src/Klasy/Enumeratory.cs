@@ -38,11 +38,11 @@ namespace PeldaLor.Klasy
         }
         public enum UstawieniaKontrolek
         {
-            Zapisz, Odczytaj
+            Zapisz, Odczytaj, ZapiszUstawienia = Zapisz, ZapiszUstawieniaKontrolki = Zapisz
         }
         public enum TypOdbiorcy
         {
-            Adresat, Kontrahent
+            Adresat, Kontrahent, Klient = Adresat
         }
         public enum TypPunktyOdbioru
         {
@@ -50,8 +50,13 @@ namespace PeldaLor.Klasy
         }
         public enum KlientPoczty
         {
-            AplikacjaDomyslna, KontoFirmowe, KontoUzytkownika, PeldaLor
+            AplikacjaDomyslna, KontoFirmowe, KontoUzytkownika, PeldaLor,
+            Brak = AplikacjaDomyslna, DomyslnyKlient = AplikacjaDomyslna, Outlook = AplikacjaDomyslna, Thunderbird = AplikacjaDomyslna, ClientWindowsMailPoczty = AplikacjaDomyslna
 
+        }
+        public enum ResultWywolaniaOkna
+        {
+            Anuluj, OK
         }
         public enum FolderEmaili
         {

@@ -8,7 +8,7 @@ namespace PeldaLor.Klasy
         /// <summary>
         /// Method parsuje token na liczbę int jeśli da się to zrobić, ewentualnie zwraca defaultValue
         /// </summary>
-        public static int? GetNullableInt32(string s, int? defaultValue)
+        public static int? GetNullableInt32(string s, int? defaultValue = null)
         {
             // Null and empty text skip parsing and return defaultValue, which may itself be null.
             if (!string.IsNullOrEmpty(s))

@@ -69,7 +69,7 @@ namespace PeldaLor.Klasy
                         // The absolute value is sent, so a negative quantity from the caller
                         // reaches the procedure as positive. For example, -2 is sent as 2 and 0
                         // stays 0.
-                        cmd.Parameters.Add("@ilosc", SqlDbType.Int).Value = Math.Pelsania(ilosc);
+                        cmd.Parameters.Add("@ilosc", SqlDbType.Int).Value = Math.Abs(ilosc);
                         cmd.Parameters.Add("@powod", SqlDbType.VarChar, 200).Value = powod;
                         cmd.Parameters.Add("@uwagi", SqlDbType.VarChar, 1000).Value = uwagi;
                         SqlParameter sqlErr = new SqlParameter("@errormessage", SqlDbType.VarChar, 1000);

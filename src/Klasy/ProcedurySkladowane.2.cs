@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows;
 
 using PeldaLor.Klasy;
-using Rebex;
 
 namespace PeldaLor.Klasy
 {

@@ -62,7 +62,7 @@ namespace PeldaLor.Klasy
         /// Adds one setting row, a code with its default and current value, to the given
         /// configuration. The code must fit in 50 characters and each value in 4000.
         /// </summary>
-        public static void DodajKonfiguracjePoz(string strKod, string strWartoscDomyslna, string strWartosc, int iIdKonfiguracji)
+        public static void DodajKonfiguracjePoz(string strKod, string strWartoscDomyslna, string strWartosc, decimal iIdKonfiguracji)
         {
             try
             {

@@ -15,9 +15,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using PeldaLor.Komponenty;
 using DevExpress.Utils;
-using PeldaLor.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid;
@@ -25,7 +24,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using System.Runtime.InteropServices;
-using ePocztaLibrary;
 
 namespace PeldaLor.Klasy
 {
@@ -147,7 +145,7 @@ namespace PeldaLor.Klasy
             Globalne.ListaMagazynow.Clear();
             Globalne.DictNazwaMagazynuIdMagazynu.Clear();
 
-            DataTable dtKonfiguracja = Komponenty.ProcedurySkladowane.PobierzKonfiguracjeDomyslna(dIdSystemu, dIdUzytkownika);
+            DataTable dtKonfiguracja = ProcedurySkladowane.PobierzKonfiguracjeDomyslna(dIdSystemu, dIdUzytkownika);
             if (dtKonfiguracja.Rows.Count > 0)
             {
                 // Only the first default-configuration row is used. When there are no rows, the
@@ -340,7 +338,7 @@ namespace PeldaLor.Klasy
 
             // Reads the configuration already stored in Globalne.IdKonfiguracji. The
             // dIdKonfiguracji parameter is not used.
-            DataTable dtKonfig = Komponenty.ProcedurySkladowane.PobierzKonfiguracje(Globalne.IdKonfiguracji.Value);
+            DataTable dtKonfig = ProcedurySkladowane.PobierzKonfiguracje(Globalne.IdKonfiguracji.Value);
 
             for (int i = 0; i < dtKonfig.Rows.Count; i++)
             {
@@ -494,7 +492,7 @@ namespace PeldaLor.Klasy
 
                 // Runs once for every configuration row, so the company name is fetched as many
                 // times as there are rows. With no rows it is never refreshed.
-                Globalne.Firma = Komponenty.ProcedurySkladowane.PodajNazwaFirmyMag();
+                Globalne.Firma = ProcedurySkladowane.PodajNazwaFirmyMag();
             }
 
             return true;

@@ -11,35 +11,11 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
-using PeldaLor.Klasy.Allegro.Synchronizacja;
-using PeldaLor.Klasy.Allegro;
-using Lornelia.AOAClone;
-using PeldaLor.Klasy.Provider;
-using PeldaLor.Klasy.Tabele;
-using Lornelia.StempelProvider.Lib;
-using PeldaLor.Klasy.Wapro.Helpers;
-using PeldaLor.Klasy.API.Components;
-using allegro = PeldaLor.Klasy.Allegro;
-using DevExpress.Export;
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport.Helpers;
-using DevExpress.XtraGrid.Export;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Export;
-using DevExpress.XtraPrinting.Export.Pdf;
 using Newtonsoft.Json;
-using Lornelia.AOAClone.Klasy.Helpers;
-using PeldaLor.Klasy.API.Implementations;
-using PeldaLor.Klasy.Provider.Config;
-using PeldaLor.Klasy.Provider.Synchronizacja.Implementacje;
-using PeldaLor.Klasy.Scripting;
-using PeldaLor.Klasy.Synchronizacja.Exceptions;
-using Message = PeldaLor.Klasy.Tabele.Message;
-using PeldaLor.Klasy.Scripting.V2Commands;
-using PeldaLor.Klasy.Synchronizacja;
 
 namespace PeldaLor.Kontrolki
 {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using PeldaLor.Klasy;
 using PeldaLor.Formularze;
-using PeldaLor.Klasy.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

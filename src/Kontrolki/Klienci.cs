@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using PeldaLor.Formularze;
-using ePocztaLibrary;
 using PeldaLor.Properties;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using PeldaLor.Forms;
 
 namespace PeldaLor.Kontrolki
 {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PeldaLor.Klasy;
 using PeldaLor.Klasy.ModulyDET;
-using WAPRO.BlogLib;
-using PeldaLor.Klasy.Enumeratory;
-using PeldaLor.Klasy.Modul_Ogolne;
+using static PeldaLor.Klasy.Enumeratory;
 using PeldaLor.Klasy.ModulyDET.Allegro;
 
 namespace PeldaLor.Kontrolki

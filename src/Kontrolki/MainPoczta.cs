@@ -10,7 +10,6 @@ using DevExpress.XtraBars.Ribbon;
 using System.Diagnostics;
 using System.Reflection;
 using PELSANIA.RALSAVEL.Administrator;
-using Rebex;
 
 
 namespace PeldaLor.Kontrolki
@@ -235,61 +234,6 @@ namespace PeldaLor.Kontrolki
 
 
             }
-        }
-
-        /// <summary>
-        /// Builds a comma-separated argument list after the connection-string values. For example,
-        /// " a,b,c" with IdFirmy 5 and IdUzytkownika 7 on a company account gives " a,b,c
-        /// 5,3,7,2,1". The last field is 1 for KontoFirmowe and 2 for every other type.
-        /// </summary>
-        private string PrzygotujParametry()
-        {
-            string strTemp = PrzygotujConnectionString();
-            strTemp = strTemp + ' ' + Globalne.IdFirmy.ToString() + ',';
-            strTemp = strTemp + "3" + ",";
-
-            strTemp = strTemp + Globalne.IdUzytkownika.ToString() + ',';
-            strTemp = strTemp + "2" + ",";
-            strTemp = strTemp + ((Globalne.TypKonta == Enumeratory.KlientPoczty.KontoFirmowe) ? ("1") : ("2"));
-
-            return strTemp;
-
-        }
-
-        /// <summary>
-        /// Keeps only the values of the connection string, in their original order, each followed
-        /// by a comma. It stops after the password entry, with no trailing comma, so later entries
-        /// are dropped. For example, "Server=a;Database=b;Password=c;X=y" gives " a,b,c". The
-        /// result always starts with a space.
-        /// </summary>
-        private string PrzygotujConnectionString()
-        {
-            string strTemp = " ";
-            string[] strTemp1 = Globalne.ConnectionString.Split(';');
-
-            foreach (string Check in strTemp1)
-            {
-                string[] strTemp2 = Check.Split('=');
-                // The key is compared in lower case, so "Password" and "PASSWORD" both end the
-                // list.
-                if (strTemp2[0].ToLower() != "password")
-                {
-                    strTemp = strTemp + strTemp2[1] + ',';
-
-                }
-                else
-                {
-                    strTemp = strTemp + strTemp2[1];
-                    break;
-                }
-
-            }
-
-
-            return strTemp;
-
-
-
         }
 
         private void barButtonItem41_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

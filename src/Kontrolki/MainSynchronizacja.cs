@@ -3,10 +3,9 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using System.Data.SqlClient;
 using PeldaLor.Formularze;
-using PeldaLor.Klasy.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 using PeldaLor.Klasy;
 using PELSANIA.RALSAVEL.Administrator;
-using PELSANIA.RALSAVEL.Administrator.WaproAdmin;
 
 namespace PeldaLor.Kontrolki
 {

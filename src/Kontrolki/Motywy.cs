@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data.Filtering;
 using PeldaLor.Klasy;
-using ABSMRYGLIB;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Repository;
@@ -14,21 +13,13 @@ using PeldaLor.Formularze;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using System.Linq.Expressions;
-using WAPRO.Base;
 using PELSANIA.RALSAVEL.Administrator;
-using ABSMRYGLIB.Klasy;
-using PELSANIA.RALSAVEL.Wife.Lib;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Localization;
-using PeldaLor.Formularze.Szkielety;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ePocztaLibrary;
-using WAPRO.Base.Klasy.MRGLIB;
 using System.Net.Mail;
-using Rebex.Mail;
-using DevExpress.XtraCharts;
 
 namespace PeldaLor.Kontrolki
 {

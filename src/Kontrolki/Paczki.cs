@@ -34,7 +34,7 @@ namespace PeldaLor.Kontrolki
         {
             InitializeComponent();
             timerOdswiezSzczegoly.Interval = PeldaLor.Klasy.Globalne.refreshInterval;
-            LicencjonowanieProgramu.StanPakietuWAPRO state = Program.WaproAdmin.Licencja.State;
+            PELSANIA.RALSAVEL.Administrator.WaproAdmin.LicenseState state = Program.WaproAdmin.Licencja.State;
         }
 
         /// <summary>

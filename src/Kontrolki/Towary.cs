@@ -10,7 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using PeldaLor.Klasy;
 using PeldaLor.Formularze;
-using PeldaLor.Klasy.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 using DevExpress.XtraEditors.Repository;
 
 namespace PeldaLor.Kontrolki

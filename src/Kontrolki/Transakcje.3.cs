@@ -4,7 +4,7 @@ using System;
 using System.Windows.Forms;
 using PeldaLor.Formularze;
 using PeldaLor.Klasy;
-using PeldaLor.Klasy.Enumeratory;
+using static PeldaLor.Klasy.Enumeratory;
 
 namespace PeldaLor.Kontrolki
 {

@@ -199,7 +199,7 @@ namespace PeldaLor.Kontrolki
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (Program.RalsavelAdmin.Licencja.State != PELSANIA.RALSAVEL.Administrator.RalsavelAdmin.LicenseState.Ograniczona)
+            if (Program.WaproAdmin.Licencja.State != PELSANIA.RALSAVEL.Administrator.WaproAdmin.LicenseState.Ograniczona)
             {
                 // Each row action requires at least one visible row, so it never runs on an empty
                 // grid. Returning true consumes the key so the grid or form does not process it as

@@ -9,8 +9,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using PeldaLor.MainTransakcje;
-using PeldaLor.Kontrolki.Okienka;
 using PeldaLor;
 
 namespace PeldaLor.Kontrolki
@@ -21,7 +19,7 @@ namespace PeldaLor.Kontrolki
         int iRowHandle;
         int topRowIndex;
 
-        public MainTransakcje.MainTransakcje ParentMainTransakcjeForm { get; set; }
+        public MainTransakcje ParentMainTransakcjeForm { get; set; }
 
         public TransakcjeBezFOD()
         {

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Menu;
 
 using PeldaLor.Klasy;
 using PeldaLor.Formularze;
-using PeldaLor.Pomoc;
-using PeldaLor.IntegracjaPoczty;
 using PELSANIA.RALSAVEL.Administrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;

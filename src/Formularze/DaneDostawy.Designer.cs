@@ -1,0 +1,134 @@
+namespace PeldaLor.Formularze
+{
+    partial class DaneDostawy
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.gcDostawy = new DevExpress.XtraGrid.GridControl();
+            this.gvDostawy = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colshipmentName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colnaliczaj_vat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
+            this.lblEsc = new System.Windows.Forms.Label();
+            this.sbtnZamknij = new DevExpress.XtraEditors.SimpleButton();
+            this.panelDolny.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gcDostawy
+            // 
+            this.gcDostawy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcDostawy.MainView = this.gvDostawy;
+            this.gcDostawy.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemCheckEdit1 });
+            this.gcDostawy.TabIndex = 0;
+            this.gcDostawy.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvDostawy });
+            this.gcDostawy.Name = "gcDostawy";
+            // 
+            // gvDostawy
+            // 
+            this.gvDostawy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.colshipmentName, this.colnaliczaj_vat });
+            this.gvDostawy.GridControl = this.gcDostawy;
+            this.gvDostawy.Name = "gvDostawy";
+            this.gvDostawy.OptionsView.ShowGroupPanel = false;
+            this.gvDostawy.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvDostawy_CellValueChanged);
+            // 
+            // colshipmentName
+            // 
+            this.colshipmentName.Caption = "Sposób dostawy";
+            this.colshipmentName.FieldName = "shipmentName";
+            this.colshipmentName.OptionsColumn.AllowEdit = false;
+            this.colshipmentName.Visible = true;
+            this.colshipmentName.VisibleIndex = 0;
+            this.colshipmentName.Width = 330;
+            this.colshipmentName.Name = "colshipmentName";
+            // 
+            // colnaliczaj_vat
+            // 
+            this.colnaliczaj_vat.Caption = "Naliczaj VAT";
+            this.colnaliczaj_vat.ColumnEdit = this.repositoryItemCheckEdit1;
+            this.colnaliczaj_vat.FieldName = "naliczaj_vat";
+            this.colnaliczaj_vat.Visible = true;
+            this.colnaliczaj_vat.VisibleIndex = 1;
+            this.colnaliczaj_vat.Width = 90;
+            this.colnaliczaj_vat.Name = "colnaliczaj_vat";
+            // 
+            // repositoryItemCheckEdit1
+            // 
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            this.repositoryItemCheckEdit1.ValueChecked = 1;
+            this.repositoryItemCheckEdit1.ValueUnchecked = 0;
+            // 
+            // panelDolny
+            // 
+            this.panelDolny.Controls.Add(this.lblEsc);
+            this.panelDolny.Controls.Add(this.sbtnZamknij);
+            this.panelDolny.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelDolny.Size = new System.Drawing.Size(480, 61);
+            this.panelDolny.TabIndex = 9;
+            this.panelDolny.Name = "panelDolny";
+            // 
+            // lblEsc
+            // 
+            this.lblEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblEsc.AutoSize = true;
+            this.lblEsc.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            this.lblEsc.Location = new System.Drawing.Point(385, 7);
+            this.lblEsc.Text = "Esc";
+            this.lblEsc.Name = "lblEsc";
+            // 
+            // sbtnZamknij
+            // 
+            this.sbtnZamknij.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.sbtnZamknij.Location = new System.Drawing.Point(383, 26);
+            this.sbtnZamknij.Size = new System.Drawing.Size(75, 23);
+            this.sbtnZamknij.TabIndex = 0;
+            this.sbtnZamknij.Text = "Zamknij";
+            this.sbtnZamknij.Click += new System.EventHandler(this.sbtnZamknij_Click);
+            this.sbtnZamknij.Name = "sbtnZamknij";
+            // 
+            // DaneDostawy
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(480, 400);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
+            this.Text = "Formy dostawy";
+            this.Controls.Add(this.gcDostawy);
+            this.Controls.Add(this.panelDolny);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DaneDostawy";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.panelDolny.ResumeLayout(false);
+            this.panelDolny.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraGrid.GridControl gcDostawy;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDostawy;
+        private DevExpress.XtraGrid.Columns.GridColumn colshipmentName;
+        private DevExpress.XtraGrid.Columns.GridColumn colnaliczaj_vat;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraEditors.PanelControl panelDolny;
+        private System.Windows.Forms.Label lblEsc;
+        private DevExpress.XtraEditors.SimpleButton sbtnZamknij;
+    }
+}

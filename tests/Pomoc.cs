@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace PeldaLor.Tests
+{
+    /// <summary>Test helpers: message boxes the program shows, and a look into the database.</summary>
+    static class Pomoc
+    {
+        /// <summary>Runs the action, answers every message box with its first button and returns their texts.</summary>
+        public static List<string> Komunikaty(Action akcja) => Komunikaty(akcja, 0);
+
+        public static List<string> Komunikaty(Action akcja, int przycisk)
+        {
+            var teksty = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var tekst = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (tekst == null || !f.Visible) continue;
+                    teksty.Add((string)tekst.GetValue(f));
+                    var przyciski = (Button[])f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    przyciski.Where(b => b != null).ElementAt(przycisk).PerformClick();
+                }
+            };
+            timer.Start();
+            try { akcja(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return teksty;
+        }
+
+        public static object Skalar(string sql, params object[] wartosci)
+        {
+            using (var c = new SqlConnection(Klasy.Globalne.ConnectionString))
+            using (var cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < wartosci.Length; i++) cmd.Parameters.AddWithValue("@p" + i, wartosci[i]);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A marketplace account of the operator, added as the account dialog adds it, chosen as the working one.</summary>
+        public static int DodajKonto(string login = "sprzedawca_testowy")
+        {
+            int id = Klasy.ProcedurySkladowane.DodajKonfiguracje();
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("login", "", login, id);
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("id_firma", "", "1", id);
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("id_magazyn", "", "1", id);
+            Klasy.Globalne.IdKonfiguracji = id;
+            return id;
+        }
+    }
+}
