@@ -12,6 +12,13 @@ namespace PeldaLor.Tests
 
         public Baza()
         {
+            var port = Environment.GetEnvironmentVariable("TDS_PORT");
+            if (port != null)
+            {
+                var ini = Path.Combine(Path.GetTempPath(), "WaproAdmin-" + port + ".ini");
+                File.WriteAllText(ini, "port=" + port + "\n");
+                Environment.SetEnvironmentVariable("WAPROADMIN_INI", ini);
+            }
             Uruchom("start");
             if (!Program.WaproAdmin.LoginSimple()) throw new InvalidOperationException("login failed");
             Klasy.ProcedurySkladowane.GetGloIdUser();

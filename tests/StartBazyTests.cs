@@ -27,6 +27,7 @@ namespace PeldaLor.Tests
         {
             ProcedurySkladowane.GetGloIdUser();
             Assert.Equal(1m, Globalne.IdUzytkownika);
+            var poprzedni = Environment.GetEnvironmentVariable("WAPROADMIN_INI");
             var ini = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllText(ini, "user=NIEZNANY\nport=" + (Environment.GetEnvironmentVariable("TDS_PORT") ?? "14333") + "\n");
             Environment.SetEnvironmentVariable("WAPROADMIN_INI", ini);
@@ -38,7 +39,7 @@ namespace PeldaLor.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("WAPROADMIN_INI", null);
+                Environment.SetEnvironmentVariable("WAPROADMIN_INI", poprzedni);
                 Program.WaproAdmin.LoginSimple();
                 ProcedurySkladowane.GetGloIdUser();
             }
