@@ -582,6 +582,27 @@ returns void language sql as $$
 create function AUK_Func_SprawdzCzyKontoSklep(id_konfiguracji integer) returns integer language sql stable as $$
   select case when AUK_Func_PodajParametrKonf($1, 'sklep') = '1' then 1 else 0 end $$;
 
+-- Ends the account's running auctions whose article ran out, as each one's KONCZ_AUKCJE says (1: stock = 0,
+-- 2: available quantity = 0), on the marketplace and here (run after the synchronisation of auctions).
+create function AUK_ALL_ZakonczBezStanu(id_konta integer default null, id_uzytkownika integer default null) returns void
+language plpgsql as $$
+declare ses varchar; r record; n integer := 0;
+begin
+  for r in select a.ID, a.NUMER_AUKCJI from AUK_ALL_AUKCJE a join ARTYKUL t on t.ID_ARTYKULU = a.ID_ARTYKULU
+    where a.ID_KONTA = $1 and a.KOD_STATUSU = 'T' and a.ZAKONCZONA = 0 and a.NUMER_AUKCJI is not null
+      and (a.KONCZ_AUKCJE = 1 and t.STAN <= 0 or a.KONCZ_AUKCJE = 2 and t.STAN - t.ZAREZERWOWANO <= 0) loop
+    ses := coalesce(ses, AUK_SesjaKonta($1, $2));
+    perform allegro.zakoncz_oferte(ses, r.NUMER_AUKCJI::bigint);
+    update AUK_ALL_AUKCJE set ZAKONCZONA = 1, KOD_STATUSU = case when ILOSC_OFERT > 0 then 'Z' else 'Y' end, DATA_ZAKONCZENIA = now(),
+      DATA_SYNCHRONIZACJI = now() where ID = r.ID;
+    insert into AUK_AKTYWNOSC_UZYTKOWNIKA (ID_KONTA, ID_ZAPISU, TYP_ZAPISU, ID_UZYTKOWNIKA, OPERACJA, IDENTYFIKATOR_OPISOWY)
+    values ($1, r.ID, 'Aukcja', $2, 'Zakończenie aukcji bez stanu magazynowego', r.NUMER_AUKCJI);
+    perform AUK_ZapiszDebug($1, 'doFinishItem', 'Zakończono ofertę ' || r.NUMER_AUKCJI || '.');
+    n := n + 1;
+  end loop;
+  perform AUK_ZapiszLogSynchro($1, 'Aukcje bez stanu magazynowego', format('Zakończono: %s.', n));
+end $$;
+
 -- Forgets the account's marketplace session: the next call signs in again.
 create function AUK_ALL_WYREJESTRUJ_SESJE(id_konta integer default null, id_systemu integer default null) returns void language sql as $$
   delete from AUK_SESJE where ID_KONTA = $1 $$;

@@ -124,8 +124,9 @@ namespace PeldaLor.Formularze
             switch (operacja)
             {
                 case Op.Aukcje:
-                    z.Add((opisOperacji, () => Wynik(ProcedurySkladowane.SynchronizujAukcje(1))));
-                    z.Add(("Kończenie aukcji bez stanu magazynowego", () => Wynik(ProcedurySkladowane.ZakonczAukcjeBezStanu())));
+                    // Auctions whose article ran out end after a synchronisation that succeeded.
+                    z.Add((opisOperacji, () => !ProcedurySkladowane.SynchronizujAukcje(1) ? NieWykonano
+                        : ProcedurySkladowane.ZakonczAukcjeBezStanu() ? "" : "nie zakończono aukcji bez stanu magazynowego"));
                     break;
                 case Op.Parametry:
                     z.Add((opisOperacji, () => Wynik(ProcedurySkladowane.SynchronizujAukcje(2))));
