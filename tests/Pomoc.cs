@@ -35,6 +35,32 @@ namespace PeldaLor.Tests
             return teksty;
         }
 
+        /// <summary>
+        /// Runs the action that shows a T modally (ShowDialog); once T is open, acts on it as a user
+        /// would (sets values, clicks its buttons), closes it if it is still open, and returns it.
+        /// </summary>
+        public static T Okno<T>(Action otworz, Action<T> dzialaj = null) where T : Form
+        {
+            T okno = null;
+            Exception blad = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (okno != null || (okno = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) == null) return;
+                try { dzialaj?.Invoke(okno); } catch (Exception ex) { blad = ex; }
+                if (okno.Visible && okno.DialogResult == DialogResult.None) okno.Close();
+            };
+            timer.Start();
+            try { otworz(); Application.DoEvents(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (blad != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(blad).Throw();
+            return okno;
+        }
+
+        /// <summary>A field of a form or control, its designer's controls included.</summary>
+        public static T Pole<T>(object o, string nazwa) =>
+            (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
         public static object Skalar(string sql, params object[] wartosci)
         {
             using (var c = new SqlConnection(Klasy.Globalne.ConnectionString))

@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class CennikiWysylki
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -47,16 +36,10 @@ namespace PeldaLor.Formularze
             this.sbtnPowiel = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnUsun = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnSynchronizuj = new DevExpress.XtraEditors.SimpleButton();
-            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new System.Windows.Forms.Label();
-            this.sbtnZapisz = new DevExpress.XtraEditors.SimpleButton();
-            this.lblEsc = new System.Windows.Forms.Label();
-            this.sbtnZamknij = new DevExpress.XtraEditors.SimpleButton();
             this.panelPrawy.SuspendLayout();
             this.panelEdycja.SuspendLayout();
             this.panelPozycja.SuspendLayout();
             this.panelPrzyciski.SuspendLayout();
-            this.panelDolny.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelPrawy
@@ -331,60 +314,8 @@ namespace PeldaLor.Formularze
             this.sbtnSynchronizuj.Click += new System.EventHandler(this.sbtnSynchronizuj_Click);
             this.sbtnSynchronizuj.Name = "sbtnSynchronizuj";
             // 
-            // panelDolny
-            // 
-            this.panelDolny.Controls.Add(this.lblF10);
-            this.panelDolny.Controls.Add(this.sbtnZapisz);
-            this.panelDolny.Controls.Add(this.lblEsc);
-            this.panelDolny.Controls.Add(this.sbtnZamknij);
-            this.panelDolny.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDolny.Size = new System.Drawing.Size(800, 61);
-            this.panelDolny.TabIndex = 9;
-            this.panelDolny.Name = "panelDolny";
-            // 
-            // lblF10
-            // 
-            this.lblF10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblF10.AutoSize = true;
-            this.lblF10.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblF10.Location = new System.Drawing.Point(624, 7);
-            this.lblF10.Text = "F10";
-            this.lblF10.Name = "lblF10";
-            // 
-            // sbtnZapisz
-            // 
-            this.sbtnZapisz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnZapisz.Location = new System.Drawing.Point(622, 26);
-            this.sbtnZapisz.Size = new System.Drawing.Size(75, 23);
-            this.sbtnZapisz.TabIndex = 0;
-            this.sbtnZapisz.Text = "Zapisz";
-            this.sbtnZapisz.Click += new System.EventHandler(this.sbtnZapisz_Click);
-            this.sbtnZapisz.Name = "sbtnZapisz";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblEsc.AutoSize = true;
-            this.lblEsc.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblEsc.Location = new System.Drawing.Point(705, 7);
-            this.lblEsc.Text = "Esc";
-            this.lblEsc.Name = "lblEsc";
-            // 
-            // sbtnZamknij
-            // 
-            this.sbtnZamknij.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnZamknij.Location = new System.Drawing.Point(703, 26);
-            this.sbtnZamknij.Size = new System.Drawing.Size(75, 23);
-            this.sbtnZamknij.TabIndex = 1;
-            this.sbtnZamknij.Text = "Zamknij";
-            this.sbtnZamknij.Click += new System.EventHandler(this.sbtnZamknij_Click);
-            this.sbtnZamknij.Name = "sbtnZamknij";
-            // 
             // CennikiWysylki
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 520);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Text = "Cenniki wysyłki";
@@ -392,12 +323,8 @@ namespace PeldaLor.Formularze
             this.Controls.Add(this.panelPrawy);
             this.Controls.Add(this.gcCenniki);
             this.Controls.Add(this.panelPrzyciski);
-            this.Controls.Add(this.panelDolny);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "CennikiWysylki";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
+            this.sBtnAnuluj.Text = "Zamknij";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.panelPrawy.ResumeLayout(false);
             this.panelPrawy.PerformLayout();
@@ -407,8 +334,6 @@ namespace PeldaLor.Formularze
             this.panelPozycja.PerformLayout();
             this.panelPrzyciski.ResumeLayout(false);
             this.panelPrzyciski.PerformLayout();
-            this.panelDolny.ResumeLayout(false);
-            this.panelDolny.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -444,10 +369,5 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraEditors.SimpleButton sbtnPowiel;
         private DevExpress.XtraEditors.SimpleButton sbtnUsun;
         private DevExpress.XtraEditors.SimpleButton sbtnSynchronizuj;
-        private DevExpress.XtraEditors.PanelControl panelDolny;
-        private System.Windows.Forms.Label lblF10;
-        private DevExpress.XtraEditors.SimpleButton sbtnZapisz;
-        private System.Windows.Forms.Label lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnZamknij;
     }
 }

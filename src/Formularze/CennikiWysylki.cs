@@ -11,7 +11,7 @@ namespace PeldaLor.Formularze
     /// methods themselves are fetched from the marketplace with Synchronizuj. DialogResult is OK
     /// when anything was saved, so the caller reloads its price list.
     /// </summary>
-    public partial class CennikiWysylki : DevExpress.XtraEditors.XtraForm
+    public partial class CennikiWysylki : OknoDialogowe
     {
         private int? idCennika;
         private DataTable dtPozycje;
@@ -157,7 +157,7 @@ namespace PeldaLor.Formularze
             return true;
         }
 
-        private void sbtnZapisz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             if (ZapiszCennik()) WczytajCenniki(idCennika);
         }
@@ -207,11 +207,6 @@ namespace PeldaLor.Formularze
             WczytajCenniki(idCennika);
         }
 
-        private void sbtnZamknij_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
         private void CennikiWysylki_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (bEdytowany && Utils.Pytanie("Czy zapisać zmiany w cenniku \"" + txtNazwa.Text + "\"?") == DialogResult.Yes && !ZapiszCennik())
@@ -220,21 +215,6 @@ namespace PeldaLor.Formularze
                 return;
             }
             DialogResult = bZmiany ? DialogResult.OK : DialogResult.Cancel;
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnZapisz.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnZamknij.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

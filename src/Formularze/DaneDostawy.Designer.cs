@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class DaneDostawy
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -22,10 +11,6 @@ namespace PeldaLor.Formularze
             this.colshipmentName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colnaliczaj_vat = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
-            this.lblEsc = new System.Windows.Forms.Label();
-            this.sbtnZamknij = new DevExpress.XtraEditors.SimpleButton();
-            this.panelDolny.SuspendLayout();
             this.SuspendLayout();
             // 
             // gcDostawy
@@ -71,52 +56,15 @@ namespace PeldaLor.Formularze
             this.repositoryItemCheckEdit1.ValueChecked = 1;
             this.repositoryItemCheckEdit1.ValueUnchecked = 0;
             // 
-            // panelDolny
-            // 
-            this.panelDolny.Controls.Add(this.lblEsc);
-            this.panelDolny.Controls.Add(this.sbtnZamknij);
-            this.panelDolny.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDolny.Size = new System.Drawing.Size(480, 61);
-            this.panelDolny.TabIndex = 9;
-            this.panelDolny.Name = "panelDolny";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblEsc.AutoSize = true;
-            this.lblEsc.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblEsc.Location = new System.Drawing.Point(385, 7);
-            this.lblEsc.Text = "Esc";
-            this.lblEsc.Name = "lblEsc";
-            // 
-            // sbtnZamknij
-            // 
-            this.sbtnZamknij.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnZamknij.Location = new System.Drawing.Point(383, 26);
-            this.sbtnZamknij.Size = new System.Drawing.Size(75, 23);
-            this.sbtnZamknij.TabIndex = 0;
-            this.sbtnZamknij.Text = "Zamknij";
-            this.sbtnZamknij.Click += new System.EventHandler(this.sbtnZamknij_Click);
-            this.sbtnZamknij.Name = "sbtnZamknij";
-            // 
             // DaneDostawy
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(480, 400);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Text = "Formy dostawy";
             this.Controls.Add(this.gcDostawy);
-            this.Controls.Add(this.panelDolny);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "DaneDostawy";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
+            this.TylkoPodglad();
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.panelDolny.ResumeLayout(false);
-            this.panelDolny.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -127,8 +75,5 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraGrid.Columns.GridColumn colshipmentName;
         private DevExpress.XtraGrid.Columns.GridColumn colnaliczaj_vat;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
-        private DevExpress.XtraEditors.PanelControl panelDolny;
-        private System.Windows.Forms.Label lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnZamknij;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using PeldaLor.Klasy;
 
 namespace PeldaLor.Formularze
@@ -8,7 +7,7 @@ namespace PeldaLor.Formularze
     /// Delivery methods of the marketplace with the "charge VAT" switch of each; a change is saved
     /// at once.
     /// </summary>
-    public partial class DaneDostawy : DevExpress.XtraEditors.XtraForm
+    public partial class DaneDostawy : OknoDialogowe
     {
         public DaneDostawy()
         {
@@ -20,21 +19,6 @@ namespace PeldaLor.Formularze
         {
             if (e.Column != colnaliczaj_vat) return;
             ProcedurySkladowane.DaneDostawyUstawNaliczanieVat(Convert.ToInt32(gvDostawy.GetRowCellValue(e.RowHandle, "shipmentId")), Convert.ToInt32(e.Value));
-        }
-
-        private void sbtnZamknij_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.Escape)
-            {
-                Close();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

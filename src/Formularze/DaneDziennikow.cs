@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using PeldaLor.Klasy;
 
 namespace PeldaLor.Formularze
@@ -8,7 +6,7 @@ namespace PeldaLor.Formularze
     /// Read-only view of the marketplace journal rows of one auction (typ "aukcje", id = auction
     /// number) or one transaction (typ "transakcje", id = transaction id).
     /// </summary>
-    public partial class DaneDziennikow : DevExpress.XtraEditors.XtraForm
+    public partial class DaneDziennikow : OknoDialogowe
     {
         public DaneDziennikow(string typ, string id)
         {
@@ -34,21 +32,6 @@ namespace PeldaLor.Formularze
                 kolumna.Width = 110;
             }
             gcDane.DataSource = typ == "transakcje" ? ProcedurySkladowane.DaneDziennikowTransakcji(id) : ProcedurySkladowane.DaneDziennikowAukcji(id);
-        }
-
-        private void sbtnZamknij_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.Escape)
-            {
-                Close();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace PeldaLor.Formularze
     /// Appends text to the description of a running auction, or of all ticked ones when nrAukcji
     /// is "0" (the procedure then works on the user's selection).
     /// </summary>
-    public partial class DodawanieOpisuAukcji : DevExpress.XtraEditors.XtraForm
+    public partial class DodawanieOpisuAukcji : OknoDialogowe
     {
         private readonly string _nrAukcji;
 
@@ -19,7 +19,7 @@ namespace PeldaLor.Formularze
             Text = nrAukcji == "0" ? "Dodawanie opisu do zaznaczonych aukcji" : "Dodawanie opisu do aukcji " + nrAukcji;
         }
 
-        private void sbtnDodaj_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             if (memoOpis.Text.Trim() == "")
             {
@@ -32,30 +32,8 @@ namespace PeldaLor.Formularze
             if (ok)
             {
                 Utils.InfoMessage("Opis został dodany do aukcji.");
-                DialogResult = DialogResult.OK;
-                Close();
+                Zakoncz(DialogResult.OK);
             }
-        }
-
-        private void sbtnAnuluj_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnDodaj.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnAnuluj.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

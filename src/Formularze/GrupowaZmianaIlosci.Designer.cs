@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class GrupowaZmianaIlosci
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -33,14 +22,8 @@ namespace PeldaLor.Formularze
             this.cmbTypCeny = new DevExpress.XtraEditors.ComboBoxEdit();
             this.spinCena = new DevExpress.XtraEditors.SpinEdit();
             this.sbtnPrzelicz = new DevExpress.XtraEditors.SimpleButton();
-            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new System.Windows.Forms.Label();
-            this.sbtnZmien = new DevExpress.XtraEditors.SimpleButton();
-            this.lblEsc = new System.Windows.Forms.Label();
-            this.sbtnAnuluj = new DevExpress.XtraEditors.SimpleButton();
             this.lblPostep = new DevExpress.XtraEditors.LabelControl();
             this.panelGorny.SuspendLayout();
-            this.panelDolny.SuspendLayout();
             this.SuspendLayout();
             // 
             // gcAukcje
@@ -203,57 +186,6 @@ namespace PeldaLor.Formularze
             this.sbtnPrzelicz.Click += new System.EventHandler(this.sbtnPrzelicz_Click);
             this.sbtnPrzelicz.Name = "sbtnPrzelicz";
             // 
-            // panelDolny
-            // 
-            this.panelDolny.Controls.Add(this.lblF10);
-            this.panelDolny.Controls.Add(this.sbtnZmien);
-            this.panelDolny.Controls.Add(this.lblEsc);
-            this.panelDolny.Controls.Add(this.sbtnAnuluj);
-            this.panelDolny.Controls.Add(this.lblPostep);
-            this.panelDolny.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDolny.Size = new System.Drawing.Size(640, 61);
-            this.panelDolny.TabIndex = 9;
-            this.panelDolny.Name = "panelDolny";
-            // 
-            // lblF10
-            // 
-            this.lblF10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblF10.AutoSize = true;
-            this.lblF10.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblF10.Location = new System.Drawing.Point(464, 7);
-            this.lblF10.Text = "F10";
-            this.lblF10.Name = "lblF10";
-            // 
-            // sbtnZmien
-            // 
-            this.sbtnZmien.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnZmien.Location = new System.Drawing.Point(462, 26);
-            this.sbtnZmien.Size = new System.Drawing.Size(75, 23);
-            this.sbtnZmien.TabIndex = 0;
-            this.sbtnZmien.Text = "Zmień";
-            this.sbtnZmien.Click += new System.EventHandler(this.sbtnZmien_Click);
-            this.sbtnZmien.Name = "sbtnZmien";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblEsc.AutoSize = true;
-            this.lblEsc.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblEsc.Location = new System.Drawing.Point(545, 7);
-            this.lblEsc.Text = "Esc";
-            this.lblEsc.Name = "lblEsc";
-            // 
-            // sbtnAnuluj
-            // 
-            this.sbtnAnuluj.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnAnuluj.Location = new System.Drawing.Point(543, 26);
-            this.sbtnAnuluj.Size = new System.Drawing.Size(75, 23);
-            this.sbtnAnuluj.TabIndex = 1;
-            this.sbtnAnuluj.Text = "Anuluj";
-            this.sbtnAnuluj.Click += new System.EventHandler(this.sbtnAnuluj_Click);
-            this.sbtnAnuluj.Name = "sbtnAnuluj";
-            // 
             // lblPostep
             // 
             this.lblPostep.Location = new System.Drawing.Point(20, 31);
@@ -262,24 +194,17 @@ namespace PeldaLor.Formularze
             // 
             // GrupowaZmianaIlosci
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 400);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Text = "Grupowa zmiana ilości i cen aukcji";
             this.Controls.Add(this.gcAukcje);
             this.Controls.Add(this.panelGorny);
-            this.Controls.Add(this.panelDolny);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "GrupowaZmianaIlosci";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
+            this.panelDolny.Controls.Add(this.lblPostep);
+            this.sBtnZatwierdz.Text = "Zmień";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.panelGorny.ResumeLayout(false);
             this.panelGorny.PerformLayout();
-            this.panelDolny.ResumeLayout(false);
-            this.panelDolny.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -301,11 +226,6 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraEditors.ComboBoxEdit cmbTypCeny;
         private DevExpress.XtraEditors.SpinEdit spinCena;
         private DevExpress.XtraEditors.SimpleButton sbtnPrzelicz;
-        private DevExpress.XtraEditors.PanelControl panelDolny;
-        private System.Windows.Forms.Label lblF10;
-        private DevExpress.XtraEditors.SimpleButton sbtnZmien;
-        private System.Windows.Forms.Label lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnAnuluj;
         private DevExpress.XtraEditors.LabelControl lblPostep;
     }
 }

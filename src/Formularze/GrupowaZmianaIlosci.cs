@@ -11,7 +11,7 @@ namespace PeldaLor.Formularze
     /// the new values per auction (shown for review), then each auction is changed on the
     /// marketplace one by one and the failures are listed.
     /// </summary>
-    public partial class GrupowaZmianaIlosci : DevExpress.XtraEditors.XtraForm
+    public partial class GrupowaZmianaIlosci : OknoDialogowe
     {
         // Codes sent as @typ_ilosc / @typ_cena, in the order of the combo items.
         static readonly string[] TypyIlosci = { "BRAK", "USTAW", "ZWIEKSZ", "ZMNIEJSZ", "STAN" };
@@ -62,7 +62,7 @@ namespace PeldaLor.Formularze
 
         static decimal Kwota(object o) => o == null || o is DBNull ? 0m : Convert.ToDecimal(o);
 
-        private void sbtnZmien_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             if (dtAukcje == null && !Przelicz()) return;
             int n = dtAukcje.Rows.Count;
@@ -90,29 +90,7 @@ namespace PeldaLor.Formularze
             lblPostep.Text = "";
             if (bledy.Count > 0)
                 Utils.ErrorMessage(string.Format("Nie zmieniono {0} z {1} aukcji:\r\n{2}", bledy.Count, n, string.Join("\r\n", bledy)));
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-
-        private void sbtnAnuluj_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnZmien.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnAnuluj.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            Zakoncz(DialogResult.OK);
         }
     }
 }

@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class ListaProfili
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -26,13 +15,7 @@ namespace PeldaLor.Formularze
             this.gcTowary = new DevExpress.XtraGrid.GridControl();
             this.gvTowary = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colnazwa = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new System.Windows.Forms.Label();
-            this.sbtnWybierz = new DevExpress.XtraEditors.SimpleButton();
-            this.lblEsc = new System.Windows.Forms.Label();
-            this.sbtnAnuluj = new DevExpress.XtraEditors.SimpleButton();
             this.grpTowary.SuspendLayout();
-            this.panelDolny.SuspendLayout();
             this.SuspendLayout();
             // 
             // gcProfile
@@ -116,76 +99,18 @@ namespace PeldaLor.Formularze
             this.colnazwa.Width = 500;
             this.colnazwa.Name = "colnazwa";
             // 
-            // panelDolny
-            // 
-            this.panelDolny.Controls.Add(this.lblF10);
-            this.panelDolny.Controls.Add(this.sbtnWybierz);
-            this.panelDolny.Controls.Add(this.lblEsc);
-            this.panelDolny.Controls.Add(this.sbtnAnuluj);
-            this.panelDolny.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDolny.Size = new System.Drawing.Size(640, 61);
-            this.panelDolny.TabIndex = 9;
-            this.panelDolny.Name = "panelDolny";
-            // 
-            // lblF10
-            // 
-            this.lblF10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblF10.AutoSize = true;
-            this.lblF10.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblF10.Location = new System.Drawing.Point(464, 7);
-            this.lblF10.Text = "F10";
-            this.lblF10.Name = "lblF10";
-            // 
-            // sbtnWybierz
-            // 
-            this.sbtnWybierz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnWybierz.Location = new System.Drawing.Point(462, 26);
-            this.sbtnWybierz.Size = new System.Drawing.Size(75, 23);
-            this.sbtnWybierz.TabIndex = 0;
-            this.sbtnWybierz.Text = "Wybierz";
-            this.sbtnWybierz.Click += new System.EventHandler(this.sbtnWybierz_Click);
-            this.sbtnWybierz.Name = "sbtnWybierz";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblEsc.AutoSize = true;
-            this.lblEsc.ForeColor = System.Drawing.Color.FromArgb(102, 102, 102);
-            this.lblEsc.Location = new System.Drawing.Point(545, 7);
-            this.lblEsc.Text = "Esc";
-            this.lblEsc.Name = "lblEsc";
-            // 
-            // sbtnAnuluj
-            // 
-            this.sbtnAnuluj.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.sbtnAnuluj.Location = new System.Drawing.Point(543, 26);
-            this.sbtnAnuluj.Size = new System.Drawing.Size(75, 23);
-            this.sbtnAnuluj.TabIndex = 1;
-            this.sbtnAnuluj.Text = "Anuluj";
-            this.sbtnAnuluj.Click += new System.EventHandler(this.sbtnAnuluj_Click);
-            this.sbtnAnuluj.Name = "sbtnAnuluj";
-            // 
             // ListaProfili
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(640, 460);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Text = "Wybór profilu aukcji";
             this.Controls.Add(this.gcProfile);
             this.Controls.Add(this.grpTowary);
-            this.Controls.Add(this.panelDolny);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "ListaProfili";
-            this.ShowIcon = false;
-            this.ShowInTaskbar = false;
+            this.sBtnZatwierdz.Text = "Wybierz";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.grpTowary.ResumeLayout(false);
             this.grpTowary.PerformLayout();
-            this.panelDolny.ResumeLayout(false);
-            this.panelDolny.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -200,10 +125,5 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraGrid.GridControl gcTowary;
         private DevExpress.XtraGrid.Views.Grid.GridView gvTowary;
         private DevExpress.XtraGrid.Columns.GridColumn colnazwa;
-        private DevExpress.XtraEditors.PanelControl panelDolny;
-        private System.Windows.Forms.Label lblF10;
-        private DevExpress.XtraEditors.SimpleButton sbtnWybierz;
-        private System.Windows.Forms.Label lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnAnuluj;
     }
 }

@@ -8,7 +8,7 @@ namespace PeldaLor.Formularze
     /// Ends a listed auction, or all ticked ones when nrAukcji is "0", optionally cancelling the
     /// bids already placed (then a reason is required; it is sent to the bidders).
     /// </summary>
-    public partial class OdwolanieOferty : DevExpress.XtraEditors.XtraForm
+    public partial class OdwolanieOferty : OknoDialogowe
     {
         private readonly string _nrAukcji;
 
@@ -25,7 +25,7 @@ namespace PeldaLor.Formularze
             memoPowod.Enabled = chkOdwolajOferty.Checked;
         }
 
-        private void sbtnZakoncz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             int odwolaj = chkOdwolajOferty.Checked ? 1 : 0;
             string powod = odwolaj == 1 ? memoPowod.Text.Trim() : "";
@@ -48,30 +48,8 @@ namespace PeldaLor.Formularze
             Cursor = Cursors.Default;
             if (ok)
             {
-                DialogResult = DialogResult.OK;
-                Close();
+                Zakoncz(DialogResult.OK);
             }
-        }
-
-        private void sbtnAnuluj_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnZakoncz.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnAnuluj.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

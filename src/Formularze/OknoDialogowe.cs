@@ -21,6 +21,13 @@ namespace PeldaLor.Formularze
         {
         }
 
+        /// <summary>A window that only shows data: no confirm button, and Anuluj reads Zamknij.</summary>
+        protected void TylkoPodglad()
+        {
+            lblZatwierdz.Visible = sBtnZatwierdz.Visible = false;
+            sBtnAnuluj.Text = "Zamknij";
+        }
+
         protected void Zakoncz(DialogResult wynik)
         {
             DialogResult = wynik;

@@ -11,7 +11,7 @@ namespace PeldaLor.Formularze
     /// article (idAukcji 0), in the chosen category with the chosen VAT rates and unit; optionally
     /// copies the auction photos to the new article.
     /// </summary>
-    public partial class TworzenieTowaruZAukcji : DevExpress.XtraEditors.XtraForm
+    public partial class TworzenieTowaruZAukcji : OknoDialogowe
     {
         private readonly int _idAukcji;
 
@@ -33,7 +33,7 @@ namespace PeldaLor.Formularze
                 lookUpJednostka.EditValue = (jednostki.Select("SKROT = 'szt.'").FirstOrDefault() ?? jednostki.Rows[0])["ID_JEDNOSTKI"];
         }
 
-        private void sbtnUtworz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             if (lookUpKategoria.EditValue == null || lookUpVatZakupu.EditValue == null || lookUpVatSprzedazy.EditValue == null || lookUpJednostka.EditValue == null)
             {
@@ -74,29 +74,7 @@ namespace PeldaLor.Formularze
                 return;
             }
             Utils.InfoMessage(_idAukcji == 0 ? "Towary zostały utworzone w WF-Mag." : "Towar został utworzony w WF-Mag.");
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-
-        private void sbtnAnuluj_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnUtworz.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnAnuluj.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            Zakoncz(DialogResult.OK);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace PeldaLor.Formularze
     /// <summary>
     /// Internal notes of an auction (kept in the program only, never sent to the marketplace).
     /// </summary>
-    public partial class UwagiAukcji : DevExpress.XtraEditors.XtraForm
+    public partial class UwagiAukcji : OknoDialogowe
     {
         private readonly int _idAukcji;
 
@@ -18,32 +18,10 @@ namespace PeldaLor.Formularze
             memoUwagi.Text = ProcedurySkladowane.PobierzUwagiAukcji(idAukcji);
         }
 
-        private void sbtnZapisz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             ProcedurySkladowane.ZapiszUwagiAukcji(_idAukcji, memoUwagi.Text);
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-
-        private void sbtnAnuluj_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.Cancel;
-            Close();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.F10)
-            {
-                sbtnZapisz.PerformClick();
-                return true;
-            }
-            if (keyData == Keys.Escape)
-            {
-                sbtnAnuluj.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            Zakoncz(DialogResult.OK);
         }
     }
 }

@@ -37,11 +37,9 @@ namespace PeldaLor.Formularze
             this.Controls.Add(this.picObraz);
             this.ClientSize = new System.Drawing.Size(700, 500);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
-            this.lblZatwierdz.Visible = false;
+            this.TylkoPodglad();
             this.MaximizeBox = true;
             this.Name = "XMLViewer";
-            this.sBtnAnuluj.Text = "Zamknij";
-            this.sBtnZatwierdz.Visible = false;
             this.ShowInTaskbar = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Podgląd";
