@@ -220,7 +220,9 @@ namespace DevExpress.Xpo
         public XPServerCollectionSource(Session session, Type objectType) { Session = session; ObjectType = objectType; }
         public XPServerCollectionSource(Session session, Type objectType, CriteriaOperator fixedCriteria) : this(session, objectType) { FixedFilterCriteria = fixedCriteria; }
         public XPServerCollectionSource(Session session, Type objectType, CriteriaOperator fixedCriteria, params object[] sorting) : this(session, objectType, fixedCriteria) { }
-        public Session Session { get; set; }
+        Session session;
+        /// <summary>Unset, it is the default session (XpoDefault.Session, else a session on the default data layer).</summary>
+        public Session Session { get => session ??= XpoDefault.Session ?? new Session(); set => session = value; }
         public Type ObjectType { get; set; }
         public CriteriaOperator FixedFilterCriteria { get; set; }
         public string DisplayableProperties { get; set; }
@@ -231,7 +233,7 @@ namespace DevExpress.Xpo
         public bool ContainsListCollection => false;
         public IList GetList()
         {
-            if (rows == null) rows = ObjectType == null ? new List<object>() : (Session ?? new Session()).Load(ObjectType, FixedFilterCriteria);
+            if (rows == null) rows = ObjectType == null ? new List<object>() : Session.Load(ObjectType, FixedFilterCriteria);
             return rows;
         }
         public void Reload() => rows = null;

@@ -577,6 +577,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int handle = visible[e.RowIndex];
             var c = shown[e.ColumnIndex];
             if (IsGroupRow(handle)) { e.CellStyle.Font = new Font(GridControl.Font, FontStyle.Bold); return; }
+            if (edytoryPokazanych.Add((handle, c))) CustomEditFor(handle, c); // the cell's editor is asked for once it is shown
             if (e.Value != null && !(e.Value is bool) && !(e.Value is Image)) { e.Value = DisplayText(c, e.Value is bool ? e.Value : GetRowCellValue(handle, c.FieldName)); e.FormattingApplied = true; }
             var app = new AppearanceObject();
             if (Appearance.Row.Font != null) app.Font = Appearance.Row.Font;
@@ -641,9 +642,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual void ShowMenu(Point p) { }
 
+        readonly HashSet<(int, GridColumn)> edytoryPokazanych = new HashSet<(int, GridColumn)>();
         void Render()
         {
             if (!Active) return;
+            edytoryPokazanych.Clear();
             var t = GridControl.Table;
             rendering = true;
             try
