@@ -9,7 +9,8 @@ namespace PeldaLor.Formularze
     /// Adds (tryb 1) or edits (tryb 2) a buyer: main data, delivery address (address type 4, the
     /// one the buyer panel shows) and notes. Saved means DialogResult.OK; after adding,
     /// idKontrDodanegoOUT holds the new buyer's id. The edit lock the caller set is released on
-    /// close.
+    /// close. The notes are those of the host contractor linked to the buyer, editable only when
+    /// there is one.
     /// </summary>
     public partial class EdycjaKontrahenta : OknoDialogowe
     {
@@ -20,6 +21,7 @@ namespace PeldaLor.Formularze
         private readonly bool _edycja;
         private int _idAdresu = 0;
         private string _uwagi = "";
+        private int _idKontrahentaMag = 0;
 
         public EdycjaKontrahenta(int tryb, int idKontrahenta)
         {
@@ -42,6 +44,7 @@ namespace PeldaLor.Formularze
             {
                 Text = "Dodawanie kontrahenta";
             }
+            memUwagi.Properties.ReadOnly = _idKontrahentaMag == 0;
         }
 
         private static string Pole(DataTable t, string kolumna)
@@ -55,6 +58,7 @@ namespace PeldaLor.Formularze
             Wypelnij(grpDane, dt);
             Wypelnij(grpUwagi, dt);
             _uwagi = memUwagi.Text;
+            int.TryParse(Pole(dt, "ID_KONTRAHENTA_MAG"), out _idKontrahentaMag);
             DataTable adr = ProcedurySkladowane.PobierzAdresyKontrahenta(_idKontrahenta, TypAdresuDostawy);
             Wypelnij(grpAdresDostawy, adr);
             int.TryParse(Pole(adr, "ID_ADRESU"), out _idAdresu);
@@ -111,9 +115,9 @@ namespace PeldaLor.Formularze
             }
             // The notes are written only when changed, so notes the reader did not return are
             // never overwritten with an empty text.
-            if (memUwagi.Text != _uwagi)
+            if (_idKontrahentaMag > 0 && memUwagi.Text != _uwagi)
             {
-                ProcedurySkladowane.ZapiszDaneDodatkoweKontrahenta(_idKontrahenta, memUwagi.Text);
+                ProcedurySkladowane.ZapiszDaneDodatkoweKontrahenta(_idKontrahentaMag, memUwagi.Text);
                 _uwagi = memUwagi.Text;
             }
             Zakoncz(DialogResult.OK);

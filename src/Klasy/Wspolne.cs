@@ -72,7 +72,8 @@ namespace PeldaLor.Klasy
         {
             string url = "mailto:" + Uri.EscapeDataString(adresat ?? "").Replace("%40", "@")
                 + "?subject=" + Uri.EscapeDataString(temat ?? "") + "&body=" + Uri.EscapeDataString(tresc ?? "");
-            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+            // The desktop's opener starts the default mail program (Mono's shell execute does not find it).
+            Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
         }
 
         public static void DodajDoCzarnejListy(string login)
