@@ -17,6 +17,7 @@ namespace PeldaLor.Formularze
             InitializeComponent();
             _idLoginu = idLoginu;
             txtDo.Text = login;
+            memTresc.Text = ProcedurySkladowane.PobierzTrescDomyslnegoSzablonu();
         }
 
         protected override void Zatwierdz()

@@ -120,7 +120,7 @@ namespace PeldaLor.Kontrolki
                 xtraTabControl5.Visible = true;
                 // The PeldaLor account can use only the marketplace messages tab. Its other two
                 // pages are disabled.
-                xtraTabControl5.SelectedTabPageIndex = 1;
+                xtraTabControl5.SelectedTabPageIndex = 2;
                 xtraTabPageWiadomosci.PageEnabled = true;
                 xtraTabPageOdebrane.PageEnabled = false;
                 xtraTabPageWyslane.PageEnabled = false;

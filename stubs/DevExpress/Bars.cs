@@ -399,6 +399,7 @@ namespace DevExpress.XtraBars.Ribbon
             Pages = new RibbonPageCollection { Ribbon = this };
             Controls.Add(tabs);
             Height = 120;
+            Dock = DockStyle.Top;
             tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
         public RibbonPageCollection Pages { get; }

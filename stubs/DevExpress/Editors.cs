@@ -101,6 +101,16 @@ namespace DevExpress.XtraEditors
         public string ToolTip { set => Tip.Set(this, value); }
         public SuperToolTip SuperTip { set => Tip.Set(this, value?.ToString()); }
         public ToolTipController ToolTipController { get; set; }
+        /// <summary>As on .NET, the Click handlers run before the button's DialogResult closes the form (Mono raises the closing events first).</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            var wynik = DialogResult;
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = wynik; }
+            var f = FindForm();
+            if (wynik != DialogResult.None && f != null && f.Visible && f.DialogResult == DialogResult.None) f.DialogResult = wynik;
+        }
         protected override void OnCreateControl()
         {
             if (Image == null && Appearance.Image != null) Image = Appearance.Image;
