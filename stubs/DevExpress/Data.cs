@@ -173,7 +173,10 @@ namespace DevExpress.Xpo
             using (var cmd = con.CreateCommand())
             {
                 var table = type.GetCustomAttribute<PersistentAttribute>()?.MapTo ?? type.Name;
-                cmd.CommandText = "select * from " + table + (criteria == null ? "" : " where " + criteria.ToSql(cmd));
+                // server mode lists the rows in the order of the key unless sorted otherwise
+                var key = type.GetMembers(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                    .FirstOrDefault(m => m.GetCustomAttribute<KeyAttribute>() != null)?.Name;
+                cmd.CommandText = "select * from " + table + (criteria == null ? "" : " where " + criteria.ToSql(cmd)) + (key == null ? "" : " order by " + key);
                 cmd.CommandTimeout = 600;
                 con.Open();
                 using (var r = cmd.ExecuteReader())

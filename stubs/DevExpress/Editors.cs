@@ -109,7 +109,10 @@ namespace DevExpress.XtraEditors
             try { base.OnClick(e); }
             finally { DialogResult = wynik; }
             var f = FindForm();
-            if (wynik != DialogResult.None && f != null && f.Visible && f.DialogResult == DialogResult.None) f.DialogResult = wynik;
+            if (wynik == DialogResult.None || f == null || f.DialogResult != DialogResult.None) return;
+            if (f.Visible) f.DialogResult = wynik;
+            // a handler that closed the form itself (Close) leaves the button's result, as on .NET
+            else typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(f, wynik);
         }
         protected override void OnCreateControl()
         {
@@ -329,6 +332,10 @@ namespace DevExpress.XtraEditors
         protected override void ShowValue(object value)
         {
             if (Box == null) return;
+            // A numeric mask shows a text value as the number it holds ("0.00" under mask D0 is "0").
+            if (Properties.Mask.MaskType == MaskType.Numeric && value is string s
+                && decimal.TryParse(s, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out var d))
+                value = Properties.Mask.EditMask.StartsWith("D") ? (object)(long)Math.Round(d) : d;
             var text = value == null || value is DBNull ? "" : inner.Focused ? value.ToString() : Properties.DisplayFormat.Format(value);
             if (Box.Text != text) { syncing = true; try { Box.Text = text; } finally { syncing = false; } }
         }
@@ -344,6 +351,7 @@ namespace DevExpress.XtraEditors
             if (Box == null) return;
             Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             if (Properties.PasswordChar != '\0') Box.PasswordChar = Properties.PasswordChar;
+            if (Properties.Mask.MaskType == MaskType.Numeric) ShowValue(EditValue);
         }
     }
 

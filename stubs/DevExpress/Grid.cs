@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = -999997;
         internal readonly DataGridView Table = new DataGridView
         {
@@ -421,7 +422,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try { return Comparer.Default.Compare(a, b); } catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
         }
 
-        public bool IsGroupRow(int rowHandle) => rowHandle < 0 && -rowHandle <= groups.Count;
+        public bool IsGroupRow(int rowHandle) => rowHandle < 0 && rowHandle >= -groups.Count;
         public bool IsValidRowHandle(int rowHandle) => (rowHandle >= 0 && rowHandle < data.Count) || IsGroupRow(rowHandle);
         public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < data.Count;
@@ -432,7 +433,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
 
-        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < data.Count ? data[rowHandle] : null;
+        public object GetRow(int rowHandle) { rowHandle = Uchwyt(rowHandle); return rowHandle >= 0 && rowHandle < data.Count ? data[rowHandle] : null; }
+        /// <summary>The row AddNewRow added is the new item row (NewItemRowHandle) until the focus moves.</summary>
+        int newItem = -1;
+        int Uchwyt(int rowHandle) => rowHandle == GridControl.NewItemRowHandle ? newItem : rowHandle;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
@@ -480,7 +484,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get => focused;
             set
             {
-                if (!IsValidRowHandle(value) && value != GridControl.InvalidRowHandle) value = data.Count > 0 ? Math.Max(0, Math.Min(value, data.Count - 1)) : GridControl.InvalidRowHandle;
+                if (!IsValidRowHandle(value) && value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle) value = data.Count > 0 ? Math.Max(0, Math.Min(value, data.Count - 1)) : GridControl.InvalidRowHandle;
                 if (value == focused) return;
                 var leave = new RowAllowEventArgs(focused, true);
                 BeforeLeaveRow?.Invoke(this, leave);
@@ -517,7 +521,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void AddNewRow()
         {
-            if (GridControl?.DataSource is DataTable t) { t.Rows.Add(t.NewRow()); DataChanged(); FocusedRowHandle = data.Count - 1; }
+            if (GridControl?.DataSource is DataTable t) { t.Rows.Add(t.NewRow()); DataChanged(); newItem = data.Count - 1; FocusedRowHandle = GridControl.NewItemRowHandle; }
         }
         public bool PostEditor() => true;
         public void ShowEditor() { }
@@ -684,7 +688,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!Active) return;
             var t = GridControl.Table;
-            int i = visible.IndexOf(focused);
+            int i = visible.IndexOf(Uchwyt(focused));
             bool old = rendering; rendering = true;
             try
             {
