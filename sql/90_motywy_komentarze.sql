@@ -1,11 +1,6 @@
 -- Description themes (the Motywy tab and its editor) and feedback (the Komentarze tab, WystawianieKomentarza).
 -- PostgreSQL dialect, schema dbo; loaded after 20_synchronizacja.sql (feedback tables, AUK_SesjaKonta) and after the
--- auctions' file, which may already have made AUK_MOTYWY with the same columns and reads themes for a new auction.
-
--- Themes: ID_KONTA null = a theme of every account of the system; SYSTEMOWY = built in, not to be changed or deleted.
-create table if not exists AUK_MOTYWY (ID serial primary key, ID_SYSTEMU integer not null default 1, ID_KONTA integer,
-  NAZWA varchar(100) not null, OPIS varchar(500), ILE_KOLUMN integer not null default 1,
-  MOTYW_DOMYSLNY boolean not null default false, MOTYW_HTML text, SYSTEMOWY boolean not null default false);
+-- auctions' file, which makes the themes' table AUK_MOTYWY (SYSTEMOWY = built in, not to be changed or deleted).
 
 -- One row per theme, account it belongs to and operator (ID_SESJI); ZAZNACZONE = the operator ticked it (use 130).
 create view AUK_MOTYWY_V_BRW as

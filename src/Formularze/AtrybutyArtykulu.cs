@@ -181,6 +181,7 @@ namespace PeldaLor.Formularze
                     xtraScrollableControl1.Controls[i].Dispose();
                 }
                 xtraScrollableControl1.Controls.Clear();
+                DialogResult = DialogResult.OK;
                 this.Close();
             }
         }

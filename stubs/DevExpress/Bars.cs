@@ -509,7 +509,12 @@ namespace DevExpress.XtraBars.Ribbon
     public class BackstageViewTabItem : BackstageViewItemBase
     {
         BackstageViewClientControl content;
-        public BackstageViewClientControl ContentControl { get => content; set { content = value; if (value != null) value.Tab = this; } }
+        /// <summary>Given after the tab was selected, the content shows at once.</summary>
+        public BackstageViewClientControl ContentControl
+        {
+            get => content;
+            set { content = value; if (value != null) { value.Tab = this; if (Owner != null && Owner.SelectedTab == this) { value.Visible = true; value.BringToFront(); } } }
+        }
         public bool Selected
         {
             get => Owner?.SelectedTab == this || (Owner == null && selectedEarly);

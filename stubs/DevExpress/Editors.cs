@@ -360,7 +360,7 @@ namespace DevExpress.XtraEditors
         public MemoEdit() : base(new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true })
         {
             // Mono gives the multi-line box its single-line height when its handle is created; lay it out again afterwards.
-            inner.HandleCreated += (s, e) => BeginInvoke((Action)PerformLayout);
+            inner.HandleCreated += (s, e) => inner.BeginInvoke((Action)PerformLayout); // the box may get its handle before this control
         }
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemMemoEdit { Owner = this };

@@ -491,6 +491,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!leave.Allow) return;
                 int prev = focused;
                 focused = value;
+                if (!MultiSelectRows) selected.Clear(); // a single selection follows the focus
                 ShowFocus();
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
             }
@@ -584,7 +585,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edytoryPokazanych.Add((handle, c))) CustomEditFor(handle, c); // the cell's editor is asked for once it is shown
             if (e.Value != null && !(e.Value is bool) && !(e.Value is Image)) { e.Value = DisplayText(c, e.Value is bool ? e.Value : GetRowCellValue(handle, c.FieldName)); e.FormattingApplied = true; }
             var app = new AppearanceObject();
-            if (Appearance.Row.Font != null) app.Font = Appearance.Row.Font;
+            app.Font = Appearance.Row.Font ?? e.CellStyle.Font ?? GridControl.Font; // as the real AppearanceObject, never without a font
             RaiseRowCellStyle(handle, c, app);
             if (app.Font != null) e.CellStyle.Font = app.Font;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
@@ -675,6 +676,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 for (int i = 0; i < shown.Count; i++)
                     t.Columns[i].HeaderCell.SortGlyphDirection = shown[i].SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : shown[i].SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                t.CurrentCell = null; // Mono's grid fails to drop the rows under the current cell
                 t.RowCount = 0;
                 if (t.ColumnCount > 0) t.RowCount = visible.Count;
                 t.MultiSelect = MultiSelectRows;
@@ -698,7 +700,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 else if (t.RowCount == 0) t.CurrentCell = null;
             }
-            catch (InvalidOperationException) { }
+            catch (Exception e) when (e is InvalidOperationException || e is ArgumentOutOfRangeException) { } // Mono's grid after fewer rows
             finally { rendering = old; }
         }
         void ShowSelection()

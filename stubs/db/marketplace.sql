@@ -108,6 +108,9 @@ create table allegro.rozliczenia (id bigserial primary key, id_uzytkownika integ
 create table allegro.wiadomosci (id bigserial primary key, id_nadawcy integer not null references allegro.uzytkownicy,
   id_odbiorcy integer not null references allegro.uzytkownicy, tresc text not null, kopia_do_nadawcy boolean not null default false,
   data timestamp not null default now(), przeczytana boolean not null default false);
+-- Settings of the stand-in: the address of its web pages.
+create table allegro.ustawienia (kod varchar(50) primary key, wartosc varchar(500));
+insert into allegro.ustawienia values ('adres_strony', 'http://127.0.0.1/serwis');
 
 -- Internals ----------------------------------------------------------------------------------------
 
