@@ -152,11 +152,13 @@ returns void language sql as $$
   where k.ID_KONFIGURACJI = (select min(ID_KONFIGURACJI) from AUK_KONFIGURACJA where ID_UZYTKOWNIKA = $2)
     and not exists (select 1 from AUK_KONFIGURACJA d where d.ID_UZYTKOWNIKA = $2 and d.DOMYSLNA) $$;
 
--- A new account: not yet synchronised, and the synchronisation settings the program starts from.
+-- A new account: not yet synchronised, and the settings the program starts from - synchronisation, and the
+-- options whose form fields start without a value (Konfiguracja reads them back as numbers).
 create function AUK_ALL_IniciujKonfiguracje(id_konfiguracji integer) returns void language sql as $$
   update AUK_KONFIGURACJA set INIT_SYNCHRO = 0, INIT_DANE = 0 where ID_KONFIGURACJI = $1;
   insert into AUK_KONFIGURACJA_POZ (ID_KONFIGURACJI, KOD, WARTOSC_DOMYSLNA, WARTOSC)
-  select $1, d.kod, d.wartosc, d.wartosc from (values ('autosynchronizacja', '0'), ('interwal', '15')) d (kod, wartosc)
+  select $1, d.kod, d.wartosc, d.wartosc from (values ('autosynchronizacja', '0'), ('interwal', '15'), ('PolaFormOnline', '0'),
+    ('FormaWOpisPozycji', '0'), ('AnulujZamPoAnulTran', '0'), ('KosztyTransakcjiWGrupieWartosc', '0')) d (kod, wartosc)
   where exists (select 1 from AUK_KONFIGURACJA where ID_KONFIGURACJI = $1)
   on conflict do nothing $$;
 

@@ -49,18 +49,6 @@ returns table ("Miesiąc" varchar, "Wystawione" integer, "Zakończone" integer, 
 
 -- The account dialog ------------------------------------------------------------------------------
 
--- Replaces the one of sql/10_start.sql: a new account also gets the settings whose Konfiguracja field has no value of
--- its own until one is read (flags stored as 0/1 and the cost of grouped transactions), so that its first save stores
--- what the next reading converts back (a never-set flag field would save 'False', which the reading can't convert).
-drop function AUK_ALL_IniciujKonfiguracje(integer);
-create function AUK_ALL_IniciujKonfiguracje(id_konfiguracji integer) returns void language sql as $$
-  update AUK_KONFIGURACJA set INIT_SYNCHRO = 0, INIT_DANE = 0 where ID_KONFIGURACJI = $1;
-  insert into AUK_KONFIGURACJA_POZ (ID_KONFIGURACJI, KOD, WARTOSC_DOMYSLNA, WARTOSC)
-  select $1, d.kod, d.wartosc, d.wartosc from (values ('autosynchronizacja', '0'), ('interwal', '15'), ('PolaFormOnline', '0'),
-    ('AnulujZamPoAnulTran', '0'), ('FormaWOpisPozycji', '0'), ('KosztyTransakcjiWGrupieWartosc', '0')) d (kod, wartosc)
-  where exists (select 1 from AUK_KONFIGURACJA where ID_KONFIGURACJI = $1)
-  on conflict do nothing $$;
-
 create function AUK_ALL_PobierzFirmy() returns table (id_firmy integer, nazwa varchar) language sql stable as $$
   select f.ID_FIRMY, f.NAZWA from FIRMA f order by f.NAZWA $$;
 

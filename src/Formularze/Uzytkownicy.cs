@@ -18,7 +18,9 @@ namespace PeldaLor.Formularze
         public Uzytkownicy()
         {
             InitializeComponent();
-            OdswiezListe(Globalne.IdKonfiguracji);
+            // Bez żadnego konta (pierwsze uruchomienie) lista jest pusta, a jej procedura zgłasza błąd.
+            if (Globalne.ListaUzytkownikow != null) OdswiezListe(Globalne.IdKonfiguracji);
+            else sbtnEdytuj.Enabled = sbtnUsun.Enabled = sbtnWybierz.Enabled = false;
         }
 
         private void OdswiezListe(decimal? idDoZaznaczenia)

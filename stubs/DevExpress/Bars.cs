@@ -584,8 +584,9 @@ namespace DevExpress.XtraBars.Ribbon
         }
         internal void Select(BackstageViewTabItem tab, bool pressed)
         {
-            if (pressed) { tab.RaisePressed(); ItemPressed?.Invoke(this, new BackstageViewItemEventArgs(tab)); ItemClick?.Invoke(this, new BackstageViewItemEventArgs(tab)); }
+            // The tab's content is shown (its controls loaded) before the press handlers fill it.
             SelectedTab = tab;
+            if (pressed) { tab.RaisePressed(); ItemPressed?.Invoke(this, new BackstageViewItemEventArgs(tab)); ItemClick?.Invoke(this, new BackstageViewItemEventArgs(tab)); }
         }
         public BackstageViewTabItem SelectedTab
         {

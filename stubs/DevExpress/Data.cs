@@ -236,7 +236,14 @@ namespace DevExpress.Xpo
         public bool ContainsListCollection => false;
         public IList GetList()
         {
-            if (rows == null) rows = ObjectType == null ? new List<object>() : Session.Load(ObjectType, FixedFilterCriteria);
+            if (rows != null) return rows;
+            // A server error (e.g. a view not there) is shown to the user; the grid stays empty.
+            try { rows = ObjectType == null ? new List<object>() : Session.Load(ObjectType, FixedFilterCriteria); }
+            catch (SqlException e)
+            {
+                rows = new List<object>();
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Errors.Count > 0 ? e.Errors[0].Message : e.Message, "Błąd", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
             return rows;
         }
         public void Reload() => rows = null;

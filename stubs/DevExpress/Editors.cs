@@ -385,7 +385,7 @@ namespace DevExpress.XtraEditors
         internal protected override void PropertiesChanged()
         {
             base.PropertiesChanged();
-            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor) inner.Visible = false;
+            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor && !(inner is ComboBox)) inner.Visible = false;
             buttons.Controls.Clear();
             if (this is ComboBoxEdit || this is LookUpEdit || this is DateEdit || this is SpinEdit || this is CheckedComboBoxEdit) return;
             foreach (var b in Properties.Buttons)
@@ -769,24 +769,28 @@ namespace DevExpress.XtraEditors
     /// <summary>A list of check boxes over Items; checking an item raises ItemCheck with its index and new state.</summary>
     public class CheckedListBoxControl : Control, ISupportInitialize
     {
-        readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true, IntegralHeight = false };
+        // The inner list's own toggling is refused: a click first selects (SelectedIndexChanged, only on a real
+        // change), then toggles the item (ItemCheck after the change), as the caller's handlers expect.
+        readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, IntegralHeight = false };
         bool syncing;
+        int lastIndex = -1;
         public CheckedListBoxControl()
         {
             Items = new CheckedListBoxItemCollection { Changed = Sync, StateChanged = i => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(Items.IndexOf(i), i.CheckState)) };
             Controls.Add(list);
-            list.ItemCheck += (s, e) =>
-            {
-                if (syncing || e.Index >= Items.Count) return;
-                Items[e.Index].checkState = e.NewValue;
-                ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
-            };
-            list.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            list.ItemCheck += (s, e) => { if (!syncing) e.NewValue = e.CurrentValue; };
+            list.SelectedIndexChanged += (s, e) => { if (list.SelectedIndex == lastIndex) return; lastIndex = list.SelectedIndex; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); };
+            list.MouseUp += (s, e) => { int i = list.IndexFromPoint(e.Location); if (e.Button == MouseButtons.Left && (CheckOnClick || e.X < 16) && i >= 0) Przelacz(i); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Space && list.SelectedIndex >= 0) Przelacz(list.SelectedIndex); };
+        }
+        void Przelacz(int i)
+        {
+            if (i < Items.Count && Items[i].Enabled) Items[i].CheckState = Items[i].CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
         }
         public CheckedListBoxItemCollection Items { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool CheckOnClick { get => list.CheckOnClick; set => list.CheckOnClick = value; }
+        public bool CheckOnClick { get; set; }
         public SelectionMode SelectionMode { get => list.SelectionMode; set => list.SelectionMode = value == SelectionMode.None ? SelectionMode.One : value; }
         public SuperToolTip SuperTip { set => Tip.Set(list, value?.ToString()); }
         public int SelectedIndex { get => list.SelectedIndex; set => list.SelectedIndex = value; }

@@ -410,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (newFocus < 0) newFocus = data.Count > 0 ? (visible.Count > 0 ? visible[0] : 0) : GridControl.InvalidRowHandle;
             focused = newFocus;
             Render();
-            if (focusedIndex != focused || focusedRow == null) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focusedIndex, focused));
+            if (focusedIndex != focused || (focusedRow == null && focused != GridControl.InvalidRowHandle)) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focusedIndex, focused));
             if (raise) EndSorting?.Invoke(this, EventArgs.Empty);
         }
 

@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using PeldaLor.Formularze;
+using PeldaLor.Klasy;
+using Xunit;
+using static PeldaLor.Tests.Pomoc;
+
+namespace PeldaLor.Tests
+{
+    /// <summary>The start path after the login: the first account, the main window with its module hosts, the date range, closing.</summary>
+    [Collection("Baza")]
+    public class StartTests
+    {
+        [Fact]
+        public void Pierwsze_konto_dodane_w_oknie_kont_jest_zapisane_i_wybrane()
+        {
+            Baza.Odnow();
+            // as MainForm_Shown leaves them on the first run, before Start and Uzytkownicy
+            Globalne.ListaUzytkownikow = null; Globalne.IdKonfiguracji = null; Globalne.KonfiguracjaDodana = false;
+            using (var u = new Uzytkownicy())
+            {
+                u.Show();
+                Assert.False(Pole<SimpleButton>(u, "sbtnWybierz").Enabled);
+                Assert.NotNull(Okno<KontoSerwisuAukcyjnego>(() => Pole<SimpleButton>(u, "sbtnDodaj").PerformClick(), k =>
+                {
+                    k.Login = "sprzedawca_testowy"; k.Haslo = "haslo123"; k.Klucz = "klucz-testowy-webapi";
+                    k.ImieNazwisko = "Jan Testowy"; k.Nazwa = "Sklep"; k.Email = "sklep@example.com";
+                    Pole<ComboBoxEdit>(k, "comboBoxEdit1").SelectedIndex = 0;
+                    Pole<CheckedListBoxControl>(k, "checkedListBoxControl1").SetItemChecked(0, true);
+                    Pole<CheckedListBoxControl>(k, "checkedListBoxControl2").SetItemChecked(0, true);
+                    Pole<SimpleButton>(k, "simpleButton1").PerformClick();
+                }));
+                Assert.True(Globalne.KonfiguracjaDodana);
+                var konto = Assert.Single(Globalne.ListaUzytkownikow.Rows.Cast<DataRow>());
+                Assert.Equal("sprzedawca_testowy", konto["nazwa_konta"]);
+                int id = Convert.ToInt32(konto["id_konfiguracji"]);
+                Assert.Equal("klucz-testowy-webapi", Skalar("select WARTOSC from AUK_KONFIGURACJA_POZ where ID_KONFIGURACJI = @p0 and KOD = 'klucz'", id));
+                Assert.Equal("haslo123", ProcedurySkladowane.OdkodujHaslo((string)Skalar("select WARTOSC from AUK_KONFIGURACJA_POZ where ID_KONFIGURACJI = @p0 and KOD = 'haslo'", id)));
+
+                Pole<SimpleButton>(u, "sbtnWybierz").PerformClick();
+                Assert.Equal(DialogResult.OK, u.DialogResult);
+                Assert.Equal(id, Globalne.IdKonfiguracji);
+                Assert.Equal(true, Skalar("select DOMYSLNA from AUK_KONFIGURACJA where ID_KONFIGURACJI = @p0", id));
+            }
+        }
+
+        /// <summary>Chooses an item in the combo and closes its list, as a click in the list does.</summary>
+        static void Wybierz(ComboBoxEdit combo, string pozycja)
+        {
+            combo.SelectedItem = pozycja;
+            ((DevExpress.XtraEditors.Controls.ClosedEventHandler)typeof(ComboBoxEdit).GetField("Closed", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(combo))
+                ?.Invoke(combo, new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal));
+        }
+
+        [Fact]
+        public void Okno_glowne_pokazuje_moduly_zakladek_ustawia_zakres_dat_i_zamkniete_wylogowuje()
+        {
+            int id = DodajKonto();
+            ProcedurySkladowane.IniciujParametryUzytkownika(id);
+            ProcedurySkladowane.UstawKonfiguracjeDomyslna(id);
+            ProcedurySkladowane.InitSynchroUstawStatus(1);
+            ProcedurySkladowane.RejestrujKonto(1);
+            MainForm m = null;
+            var (od, doDnia, indeks) = (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat);
+            // the modules' own messages (timers included) are answered throughout
+            var komunikaty = Komunikaty(() =>
+            {
+                m = new MainForm();
+                m.Show();
+                Assert.Equal(id, Globalne.IdKonfiguracji);
+                Assert.Equal("sprzedawca_testowy", Pole<LookUpEdit>(m, "lookUpListaKont").EditValue);
+                var widok = Pole<BackstageViewControl>(m, "backstageViewControl1");
+                var zakladki = widok.Items.OfType<BackstageViewTabItem>().ToList();
+                Assert.Equal(11, zakladki.Count);
+                foreach (var z in zakladki)
+                {
+                    z.PerformClick();
+                    Application.DoEvents();
+                    Assert.Same(z, widok.SelectedTab);
+                    Assert.True(z.ContentControl.Visible, z.Caption);
+                    Assert.IsAssignableFrom<XtraUserControl>(z.ContentControl.Controls.Cast<Control>().Single());
+                }
+
+                var zakres = Pole<ComboBoxEdit>(m, "comboBoxZakresDat");
+                Wybierz(zakres, "Ostatnie 3 miesiące");
+                Assert.Equal(DateTime.Now.AddMonths(-3).Date, Globalne.DataOd.Date);
+                Assert.NotNull(Okno<FiltrCzasowy>(() => Wybierz(zakres, "Dowolny zakres"), f =>
+                {
+                    Pole<RadioGroup>(f, "rgZakres").EditValue = "Poprzedni miesiąc";
+                    Pole<SimpleButton>(f, "sbtnZatwierdz").PerformClick();
+                }));
+                var miesiac = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                Assert.Equal((miesiac.AddMonths(-1), miesiac.AddDays(-1)), (Globalne.DataOd, Globalne.DataDo));
+                Assert.Equal("Dowolny zakres", zakres.SelectedItem);
+
+                m.Close();
+                m.Dispose();
+            });
+            (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat) = (od, doDnia, indeks);   // the range the other tests read
+            Assert.Contains(komunikaty, k => k.Contains("Czy zakończyć działanie programu?"));
+            Assert.Equal(DBNull.Value, Skalar("select NAZWA_HOSTA from AUK_UZYTKOWNIK where ID_UZYTKOWNIKA = @p0", 1));
+        }
+    }
+}
