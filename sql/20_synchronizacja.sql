@@ -625,46 +625,6 @@ create view AUK_SYNCHRO_LOG_V as
 -- Lists bound to grids (XPO view classes in src/Klasy/WidokiBazy.cs). ID_SESJI = an operator (every list has a row
 -- per operator, ZAZNACZONE = that operator ticked it); *_date = 'yyyyMMdd' for the date filters.
 
-create view AUK_ALL_AUKCJE_V_BRW as
-  select a.ID, coalesce(a.ID_FIRMY, AUK_Func_PodajFirmeKonta(a.ID_KONTA), 0) as ID_FIRMY, a.ID_ARTYKULU, a.ID_KONTA,
-    nullif(trim(coalesce(t.NAZWA, '') || ' ' || coalesce(t.NAZWA2, '')), '')::varchar(201) as NAZWA1, a.IMPORTOWANA, a.PROFIL,
-    a.STATUS_POCZATKU_AUKCJI, a.ILOSC_DNI_DO_ROZPOCZECIA_AUKCJI, a.ILOSC_WYSTAWIONA, a.ILOSC_DOSTEPNA, a.CENA_KT, a.CENA_MIN,
-    a.CENA_WYW, a.CENA_MAX, a.WALUTA, a.ILOSC_OFERT, a.KOD_STATUSU, a.ID_ETYKIETY, a.DATA_UTWORZENIA, a.NUMER_AUKCJI,
-    a.DATA_WYSTAWIENIA, a.CZAS_TRWANIA, a.WYSTAWIONA, a.ZAKONCZONA, a.ARCHIWUM, a.ZAPLANOWANA_PRZEZ, a.ILOSC_WEJSC,
-    a.ILOSC_OBSERWOWANYCH, a.MAKSYMALNA_OFERTA, a.DATA_ZAKONCZENIA, a.TYP, a.TYTUL, (z.ID is not null) as ZAZNACZONE, a.AKTYWNY_KT,
-    null::varchar(100) as KATEGORIA_MAG, regexp_replace(a.KATEGORIA_OPIS, '^.*> ', '')::varchar(100) as KATEGORIA_ALLEGRO,
-    s.STATUS, t.STAN, t.STAN - t.ZAREZERWOWANO as ILOSCDOSTEPNA, a.KOSZT_WYSTAWIENIA,
-    to_char(a.DATA_WYSTAWIENIA, 'YYYYMMDD')::varchar(8) as DATA_WYSTAWIENIA_DATE,
-    to_char(a.DATA_UTWORZENIA, 'YYYYMMDD')::varchar(8) as DATA_UTWORZENIA_DATE,
-    to_char(a.DATA_ZAKONCZENIA, 'YYYYMMDD')::varchar(8) as DATA_ZAKONCZENIA_DATE,
-    (a.OPCJE & 2 > 0)::integer as MINIATURA, (a.OPCJE & 8 > 0)::integer as WYROZNIENIE, (a.OPCJE & 1 > 0)::integer as POGRUBIENIE,
-    (a.OPCJE & 4 > 0)::integer as PODSWIETLENIE, (a.OPCJE & 16 > 0)::integer as PROMOWANIE_STR_DZIALU,
-    (a.OPCJE & 32 > 0)::integer as ZNAK_WODNY, a.OFERTA_SKLEPOWA, (a.OPCJE & 64 > 0)::integer as STANDARD_ALLEGRO,
-    (a.OPCJE & 128 > 0)::integer as DOSTEPNE_PAYU, a.WARIANTY, a.KATEGORIA_OPIS as KATEGORIA_OPIS_PELNY,
-    coalesce(a.JEDNOSTKA_MAG, t.JEDNOSTKA) as JEDNOSTKA_MAG,
-    trim_scale(coalesce(a.PRZELICZNIK_JEDNOSTKA_MAG, 1))::varchar(20) as PRZELICZNIK_JEDNOSTKA_MAG,
-    t.INDEKS_HANDLOWY as NRHANDLOWY, t.INDEKS_KATALOGOWY as NRKATALOGOWY, a.UWAGI,
-    (case a.KONCZ_AUKCJE when 1 then 'Jeśli Stan = 0' when 2 then 'Jeśli Ilość dostępna = 0' else 'Nie kończ' end)::varchar(30)
-      as KONCZ_AUKCJE_OPIS, u.ID_UZYTKOWNIKA as ID_SESJI, null::varchar(100) as PRODUCENT
-  from AUK_ALL_AUKCJE a cross join UZYTKOWNIK u left join ARTYKUL t on t.ID_ARTYKULU = a.ID_ARTYKULU
-  left join AUK_STATUSY_AUKCJI s on s.KOD_STATUSU = a.KOD_STATUSU
-  left join AUK_ALL_AUKCJEZAZNACZENIA z on z.ID_SESJI = u.ID_UZYTKOWNIKA and z.UZYCIE = 100 and z.ID = a.ID;
-
--- STAN_REALIZ: N = no host order yet, Z = the order is made.
-create view AUK_ALL_TRANSAKCJE_V_BRW as
-  select t.ID, t.ID_KONTA, l.KONTO, t.ID_TRANSAKCJI, coalesce(t.ID_ZAMOWIENIA, 0) as ID_ZAMOWIENIA, t.ILOSC_TRANSAKCJA,
-    t.WARTOSC_TRANSAKCJA, t.KOSZT_DOSTAWY, t.FAKTURA, t.WIADOMOSC, k.LOGIN_ALLEGRO, t.ID_LOGINU_ALLEGRO, k.ADRES_EMAIL as EMAIL,
-    t.WPLATA_PAYU, t.ANULOWANA, t.STATUS_PLATNOSCI, t.KRAJ_WYS, t.KOD_POCZTOWY_WYS, t.MIEJSCOWOSC_WYS, t.ULICA_LOKAL_WYS,
-    t.NAZWA_FIRMY_WYS, t.ODBIORCA_WYS, t.TELEFON_WYS, (z.ID is not null) as ZAZNACZONE, coalesce(t.ID_PLATNOSCI, 0) as ID_PLATNOSCI,
-    t.DATA_TRANSAKCJI, to_char(t.DATA_TRANSAKCJI, 'YYYYMMDD')::varchar(8) as DATA_TRANSAKCJI_DATE, t.DATA_ZAKONCZENIA_PLATNOSCI,
-    t.DATA_ROZPOCZECIA_PLATNOSCI, t.ZGRUPOWANA, t.NUMER_ZAM_MAG, t.WPLATA_RECZNA,
-    (case when t.NUMER_ZAM_MAG = '' then 'N' else 'Z' end)::varchar(1) as STAN_REALIZ, null::varchar(10) as STATUS_ZAM,
-    t.GUID_GRUPY, t.METODA_DOSTAWY, t.NR_PRZESYLKI, t.NAZWA_OPERATORA, k.NAZWA as NAZWA_KONTRAHENTA, t.NIEUDANA, t.FORMA_PLATNOSCI,
-    u.ID_UZYTKOWNIKA as ID_SESJI
-  from AUK_ALL_TRANSAKCJE t cross join UZYTKOWNIK u left join AUK_LISTA_KONT_V l on l.ID_KONTA = t.ID_KONTA
-  left join AUK_KONTRAHENT k on k.ID_KONTRAHENTA = t.ID_KONTRAHENTA
-  left join AUK_ALL_AUKCJEZAZNACZENIA z on z.ID_SESJI = u.ID_UZYTKOWNIKA and z.UZYCIE = 110 and z.ID = t.ID;
-
 create view AUK_KONTRAHENT_V_BRW as
   select k.ID_KONTRAHENTA, coalesce(k.ID_ALLEGRO, 0) as ID_ALLEGRO, k.LOGIN_ALLEGRO::varchar(50) as LOGIN_ALLEGRO, k.NAZWA,
     k.NAZWA_PELNA, k.SYM_KRAJU as KRAJ, k.WOJEWODZTWO, k.KOD_POCZTOWY, k.MIEJSCOWOSC, k.ULICA_LOKAL, k.ADRES_EMAIL, k.TELEFON1,

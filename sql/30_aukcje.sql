@@ -500,9 +500,8 @@ create function AUK_ALL_GetKategorieMagZmapowaneZAllegro(ID_MAGAZYNU numeric def
 
 -- Lists ------------------------------------------------------------------------------------------------
 
--- The auctions grid (as in 20_synchronizacja.sql, with the article's warehouse category and producer; no number reads as '',
--- which is how the module's checks recognise an auction that has not been listed).
-drop view AUK_ALL_AUKCJE_V_BRW;
+-- The auctions grid, with the article's warehouse category and producer; no number reads as '', which is how the
+-- module's checks recognise an auction that has not been listed.
 -- TYP holds 'Licytacja z Kup Teraz' (21 characters).
 alter table AUK_ALL_AUKCJE alter column TYP type varchar(30);
 create view AUK_ALL_AUKCJE_V_BRW as

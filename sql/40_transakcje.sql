@@ -68,7 +68,6 @@ create view AUK_ZAMOWIENIA_TRANSAKCJI_V as
 create view AUK_ALL_TRANSAKCJE_V as select t.* from AUK_ALL_TRANSAKCJE t;
 
 -- STAN_REALIZ and STATUS_ZAM come from the transaction's ERP order (no order: N and null).
-drop view AUK_ALL_TRANSAKCJE_V_BRW;
 create view AUK_ALL_TRANSAKCJE_V_BRW as
   select t.ID, t.ID_KONTA, l.KONTO, t.ID_TRANSAKCJI, coalesce(o.ID_ZAMOWIENIA, 0) as ID_ZAMOWIENIA, t.ILOSC_TRANSAKCJA,
     t.WARTOSC_TRANSAKCJA, t.KOSZT_DOSTAWY, t.FAKTURA, t.WIADOMOSC, k.LOGIN_ALLEGRO::varchar(50) as LOGIN_ALLEGRO, t.ID_LOGINU_ALLEGRO,

@@ -8,6 +8,7 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using PeldaLor.Kontrolki;
 using Xunit;
+using static PeldaLor.Tests.Pomoc;
 
 namespace PeldaLor.Tests
 {
@@ -88,20 +89,6 @@ namespace PeldaLor.Tests
             return Enumerable.Range(0, a.gvAukcje.DataRowCount).Select(h => Convert.ToInt32(a.gvAukcje.GetRowCellValue(h, "id"))).ToList();
         }
 
-        static void Wywolaj(object o, string metoda, params object[] args) =>
-            o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args.Length > 0 ? args : new object[] { null, null });
-
-        static T Pole<T>(object o, string nazwa)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, nazwa);
-        }
-
-
         /// <summary>A draft listed on the marketplace (running).</summary>
         static int Trwajaca(string tytul)
         {
@@ -120,10 +107,6 @@ namespace PeldaLor.Tests
             var a = Siatka(m);
             foreach (int id in ids) Utils.ZaznaczUzywajacSpacji(a.gcAukcje, a.gvAukcje, a.gvAukcje.LocateByValue("id", id), "ZAZNACZONE", "id", 100);
         }
-
-        static T Kontrolka<T>(object f, string nazwa) => Pole<T>(f, nazwa);
-
-        static void Klik(object f, string przycisk) => Pole<DevExpress.XtraEditors.SimpleButton>(f, przycisk).PerformClick();
 
         /// <summary>
         /// Runs the action; each window that opens is handled once by the handler given for its type, message boxes are
@@ -234,11 +217,11 @@ namespace PeldaLor.Tests
             Okna(() => Wywolaj(m, "barButtonItem16_ItemClick"), 0, (typeof(DodajAukcje), f =>
             {
                 var d = (DodajAukcje)f;
-                tytul = Kontrolka<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text;
-                cena = Kontrolka<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz").Value;
+                tytul = Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text;
+                cena = Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz").Value;
                 kat = d.catId;
                 Assert.Equal(1, Convert.ToInt32(Wartosc("select count(*) from dbo.AUK_SEMAFORY where typ = 'Aukcja' and id_obiektu = @p0", id)));
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Kubek poprawiony";
+                Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Kubek poprawiony";
                 Klik(d, "simpleButtonZapisz");
             }));
             Assert.Equal(("Kubek do poprawy", 17.5m, (int?)111), (tytul, cena, kat));
@@ -255,8 +238,8 @@ namespace PeldaLor.Tests
             Wybierz(m, id);
             Okna(() => Wywolaj(m, "barButtonItem16_ItemClick"), 0, (typeof(ZmienAukcje), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.SpinEdit>(f, "spinIlosc").EditValue = 7;
-                Kontrolka<DevExpress.XtraEditors.SpinEdit>(f, "spinNowaCenaKT").EditValue = 25m;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinIlosc").EditValue = 7;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinNowaCenaKT").EditValue = 25m;
                 Klik(f, "sbtnZatwierdz");
             }));
             Assert.Equal(7, Convert.ToInt32(Oferta(id, "ilosc_dostepna")));
@@ -274,10 +257,10 @@ namespace PeldaLor.Tests
             Wybierz(m, a);
             Okna(() => Wywolaj(m, "barButtonItem16_ItemClick"), 0, (typeof(GrupowaZmianaIlosci), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbTypIlosci").SelectedIndex = 2;
-                Kontrolka<DevExpress.XtraEditors.SpinEdit>(f, "spinIlosc").EditValue = 4;
-                Kontrolka<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbTypCeny").SelectedIndex = 4;
-                Kontrolka<DevExpress.XtraEditors.SpinEdit>(f, "spinCena").EditValue = 10m;
+                Pole<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbTypIlosci").SelectedIndex = 2;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinIlosc").EditValue = 4;
+                Pole<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbTypCeny").SelectedIndex = 4;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinCena").EditValue = 10m;
                 Klik(f, "sBtnZatwierdz");
             }));
             foreach (int id in new[] { a, b })
@@ -312,7 +295,7 @@ namespace PeldaLor.Tests
             var komunikaty = Okna(() => Wywolaj(m, "barButtonItem4_ItemClick"), 0, (typeof(PrzypiszArtykul), f => WybierzArtykul(f, 2)),
                 (typeof(JednostkiMag), f =>
                 {
-                    var gv = Kontrolka<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                    var gv = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
                     gv.FocusedRowHandle = gv.LocateByValue("SKROT", "karton");
                     Klik(f, "simpleButton_Wybierz");
                 }));
@@ -330,8 +313,8 @@ namespace PeldaLor.Tests
             Wybierz(m, id);
             var komunikaty = Okna(() => Wywolaj(m, "bBtnDodajTowarDoMag_ItemClick"), 0, (typeof(TworzenieTowaruZAukcji), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpKategoria").EditValue = 3m;
-                Kontrolka<DevExpress.XtraEditors.CheckEdit>(f, "chkZdjecia").Checked = false;
+                Pole<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpKategoria").EditValue = 3m;
+                Pole<DevExpress.XtraEditors.CheckEdit>(f, "chkZdjecia").Checked = false;
                 Klik(f, "sBtnZatwierdz");
             }));
             Assert.Contains("Towar został utworzony w WF-Mag.", komunikaty);
@@ -415,7 +398,7 @@ namespace PeldaLor.Tests
             Wybierz(m, id);
             var komunikaty = Okna(() => Wywolaj(m, "bBtnDodajOpis_ItemClick"), 0, (typeof(DodawanieOpisuAukcji), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.MemoEdit>(f, "memoOpis").Text = "Wysyłka także w sobotę.";
+                Pole<DevExpress.XtraEditors.MemoEdit>(f, "memoOpis").Text = "Wysyłka także w sobotę.";
                 Klik(f, "sBtnZatwierdz");
             }));
             Assert.Contains("Opis został dodany do aukcji.", komunikaty);
@@ -431,7 +414,7 @@ namespace PeldaLor.Tests
             Wybierz(m, id);
             Okna(() => Wywolaj(m, "bBtnDodajUwagiAukcji_ItemClick"), 0, (typeof(UwagiAukcji), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.MemoEdit>(f, "memoUwagi").Text = "Sprawdzić stan magazynu";
+                Pole<DevExpress.XtraEditors.MemoEdit>(f, "memoUwagi").Text = "Sprawdzić stan magazynu";
                 Klik(f, "sBtnZatwierdz");
             }));
             Assert.Equal("Sprawdzić stan magazynu", Wartosc("select uwagi from dbo.AUK_ALL_AUKCJE where id = @p0", id));
@@ -460,7 +443,7 @@ namespace PeldaLor.Tests
             Wartosc("insert into allegro.rozliczenia (id_uzytkownika, numer, opis, kwota) select 1001, numer, 'Zwrot opłaty', 0.05 from allegro.oferty where numer::varchar = @p0 returning 1", Numer(id));
             var a = m.aukcje3;
             Wywolaj(a, "sBtnPobierzKoszty_Click");
-            var koszty = (DataTable)Kontrolka<DevExpress.XtraGrid.GridControl>(a, "gcDetKoszty").DataSource;
+            var koszty = (DataTable)Pole<DevExpress.XtraGrid.GridControl>(a, "gcDetKoszty").DataSource;
             Assert.Equal(new[] { "Opłaty|Opłata za wystawienie|0.10", "Zwroty|Zwrot opłaty|-0.05" },
                 koszty.Rows.Cast<DataRow>().Select(r => r["Kategoria"] + "|" + r["Typ"] + "|" + Convert.ToDecimal(r["Koszt"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
             var historia = ProcedurySkladowane.PobierzAktywnoscUzytkownika(id, Enumeratory.TypyZapisu.Aukcja.ToString());
@@ -478,7 +461,7 @@ namespace PeldaLor.Tests
             Zaznacz(m, id);
             Okna(() => Wywolaj(m, "bBtnKopiujAukcje_ItemClick"), 0, (typeof(SynchroProgress), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpKonto").EditValue = drugie;
+                Pole<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpKonto").EditValue = drugie;
                 Klik(f, "sbtnWykonaj");
                 while (f.Visible) Application.DoEvents();
             }));
@@ -492,7 +475,7 @@ namespace PeldaLor.Tests
             var m = Modul("xtraTabPage10");
             var komunikaty = Okna(() => Wywolaj(m, "bBtnPobierzAukcje_ItemClick"), 0, (typeof(PobierzAukcje), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000002";
+                Pole<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000002";
                 Klik(f, "sbtnZapisz");
             }));
             Assert.Empty(komunikaty);
@@ -501,9 +484,9 @@ namespace PeldaLor.Tests
             Assert.Equal("Herbata czarna liściasta 100 g|true|T|1", Wartosc("select tytul || '|' || importowana || '|' || kod_statusu || '|' || (select count(*) from dbo.AUK_ALL_AUKCJE_POLA p where p.id_aukcji = a.id and p.fid_numer = 1006) from dbo.AUK_ALL_AUKCJE a where id = @p0", id));
             komunikaty = Okna(() => Wywolaj(m, "bBtnPobierzAukcje_ItemClick"), 0, (typeof(PobierzAukcje), f =>
             {
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000002";
+                Pole<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000002";
                 Klik(f, "sbtnZapisz");
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000006";
+                Pole<DevExpress.XtraEditors.TextEdit>(f, "txtNrAukcji").Text = "7100000006";
                 Klik(f, "sbtnZapisz");
                 Klik(f, "sbtnAnuluj");
             }));
@@ -531,7 +514,7 @@ namespace PeldaLor.Tests
                 int kubek = Convert.ToInt32(Wartosc("select id from dbo.AUK_ALL_AUKCJE where id_konta = @p0 and numer_aukcji = '7100000001'", k));
                 Wybierz(m, kubek);
                 var a = m.aukcje1;
-                Kontrolka<DevExpress.XtraTab.XtraTabControl>(a, "xtraTabControl2").SelectedTabPage = Kontrolka<DevExpress.XtraTab.XtraTabPage>(a, "xtraTabPage7");
+                Pole<DevExpress.XtraTab.XtraTabControl>(a, "xtraTabControl2").SelectedTabPage = Pole<DevExpress.XtraTab.XtraTabPage>(a, "xtraTabPage7");
                 Wywolaj(a, "timerOdswierzSzczegoly_Tick");
                 var t = (DataTable)a.gcDetTransakcje.DataSource;
                 var pobrane = t.Rows.Cast<DataRow>().Select(r => r["LOGIN_ALLEGRO"] + "|" + r["ILOSC"]).OrderBy(x => x, StringComparer.Ordinal).ToList();
@@ -576,7 +559,7 @@ namespace PeldaLor.Tests
             var m = Modul("xtraTabPage10");
             Okna(() => Wywolaj(m, "bBtnFormyDostawy_ItemClick"), 0, (typeof(DaneDostawy), f =>
             {
-                var gv = Kontrolka<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvDostawy");
+                var gv = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvDostawy");
                 gv.SetRowCellValue(gv.LocateByValue("shipmentId", 3), "naliczaj_vat", 1);
                 Klik(f, "sBtnAnuluj");
             }));
@@ -591,11 +574,11 @@ namespace PeldaLor.Tests
             Okna(() => Wywolaj(m, "barButtonItem_cennikiWysylki_ItemClick"), 0, (typeof(CennikiWysylki), f =>
             {
                 Klik(f, "sbtnDodaj");
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(f, "txtNazwa").Text = "Kurier tani";
-                var drzewo = Kontrolka<DevExpress.XtraTreeList.TreeList>(f, "treePozycje");
+                Pole<DevExpress.XtraEditors.TextEdit>(f, "txtNazwa").Text = "Kurier tani";
+                var drzewo = Pole<DevExpress.XtraTreeList.TreeList>(f, "treePozycje");
                 drzewo.FocusedNode = drzewo.FindNodeByFieldValue("shipmentId", 3);
-                Kontrolka<DevExpress.XtraEditors.CheckEdit>(f, "chkDostepna").Checked = true;
-                Kontrolka<DevExpress.XtraEditors.SpinEdit>(f, "spinPierwszaSztuka").EditValue = 11.5m;
+                Pole<DevExpress.XtraEditors.CheckEdit>(f, "chkDostepna").Checked = true;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinPierwszaSztuka").EditValue = 11.5m;
                 Klik(f, "sBtnZatwierdz");
                 Klik(f, "sbtnPowiel");
                 Klik(f, "sBtnAnuluj");
@@ -611,8 +594,8 @@ namespace PeldaLor.Tests
             var m = Modul("xtraTabPage10");
             var komunikaty = Okna(() => Wywolaj(m, "barButtonItem_mapowanieKategorii_ItemClick"), 0, (typeof(MapowanieKategorii), f =>
             {
-                var drzewo = Kontrolka<DevExpress.XtraTreeList.TreeList>(f, "treeList_kategorieAllegro");
-                var gv = Kontrolka<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvKategorieMag");
+                var drzewo = Pole<DevExpress.XtraTreeList.TreeList>(f, "treeList_kategorieAllegro");
+                var gv = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvKategorieMag");
                 gv.FocusedRowHandle = gv.LocateByValue("NAZWA", "Jednorazowe");
                 gv.SelectRow(gv.FocusedRowHandle);
                 drzewo.FocusedNode = drzewo.FindNodeByFieldValue("catId", 11);
@@ -636,7 +619,7 @@ namespace PeldaLor.Tests
             var okno = Application.OpenForms.OfType<GniazdaRozszerzen>().Single();
             try
             {
-                var gv = Kontrolka<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "gridView1");
+                var gv = Pole<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "gridView1");
                 gv.FocusedRowHandle = gv.LocateByValue("KOD", "PO_WYSTAWIENIU");
                 Klik(okno, "simpleButton_edytuj");
                 Assert.Equal(1, Convert.ToInt32(Wartosc("select aktywne from dbo.AUK_SRC_GNIAZDA_ROZSZERZEN where kod = 'PO_WYSTAWIENIU'")));
@@ -658,7 +641,7 @@ namespace PeldaLor.Tests
                 var d = (DodajAukcje)f;
                 Dalej(d);
                 ((DevExpress.XtraEditors.RadioGroup)d.listaKontrolekCechTowaru.Single(k => k.nazwaKontrolki == "Stan").kontrolka).EditValue = "1";
-                Kontrolka<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Profil kubków";
+                Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Profil kubków";
                 Klik(d, "simpleButtonZapiszJakoProfil");
                 id = d.ID;
             }));
@@ -679,7 +662,7 @@ namespace PeldaLor.Tests
             {
                 var d = (DodajAukcje)f;
                 Assert.Equal(0, d.catId);
-                var drzewo = Kontrolka<DevExpress.XtraTreeList.TreeList>(d, "treeList_Kategorie");
+                var drzewo = Pole<DevExpress.XtraTreeList.TreeList>(d, "treeList_Kategorie");
                 drzewo.FocusedNode = drzewo.FindNodeByFieldValue("catId", 11);
                 Klik(d, "simpleButton_Wybierz");
                 drzewo.FocusedNode = drzewo.FindNodeByFieldValue("catId", 112);
@@ -740,12 +723,12 @@ namespace PeldaLor.Tests
             var komunikaty = Okna(() => Siatka(m).DodajAukcje(), 0, (typeof(PrzypiszArtykul), f => WybierzArtykul(f, art)), (typeof(DodajAukcje), f =>
             {
                 var d = (DodajAukcje)f;
-                var tytul = Kontrolka<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji");
-                var opis = Kontrolka<SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor>(d, "winFormHtmlEditor1");
-                var przelew = Kontrolka<DevExpress.XtraEditors.CheckEdit>(d, "checkEdit_PrzelewNaKontoBankowe");
-                var konto = Kontrolka<DevExpress.XtraEditors.TextEdit>(d, "textEdit_KontoBankowe");
-                var rodzaj = Kontrolka<DevExpress.XtraEditors.RadioGroup>(d, "radioGroup_rodzajAukcji");
-                var zapisz = Kontrolka<DevExpress.XtraEditors.SimpleButton>(d, "simpleButtonZapisz");
+                var tytul = Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji");
+                var opis = Pole<SpiceLogic.WinHTMLEditor.WinForm.WinFormHtmlEditor>(d, "winFormHtmlEditor1");
+                var przelew = Pole<DevExpress.XtraEditors.CheckEdit>(d, "checkEdit_PrzelewNaKontoBankowe");
+                var konto = Pole<DevExpress.XtraEditors.TextEdit>(d, "textEdit_KontoBankowe");
+                var rodzaj = Pole<DevExpress.XtraEditors.RadioGroup>(d, "radioGroup_rodzajAukcji");
+                var zapisz = Pole<DevExpress.XtraEditors.SimpleButton>(d, "simpleButtonZapisz");
                 string html = opis.DocumentHtml;
                 Dalej(d); Dalej(d); Dalej(d);
                 tytul.Text = ""; zapisz.PerformClick();
@@ -753,14 +736,14 @@ namespace PeldaLor.Tests
                 opis.DocumentHtml = html; przelew.Checked = true; rachunek = konto.Text; konto.Text = ""; zapisz.PerformClick();
                 przelew.Checked = false;
                 rodzaj.EditValue = 0;
-                var wyw = Kontrolka<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaWywolawcza");
-                var min = Kontrolka<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaMinimalna");
-                var kt = Kontrolka<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz");
+                var wyw = Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaWywolawcza");
+                var min = Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaMinimalna");
+                var kt = Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz");
                 wyw.EditValue = 30m; min.EditValue = 30m; kt.EditValue = 50m; zapisz.PerformClick();
                 min.EditValue = 40m; kt.EditValue = 20m; zapisz.PerformClick();
                 rodzaj.EditValue = 1; kt.EditValue = 0m; zapisz.PerformClick();
                 Dalej(d); Dalej(d); Dalej(d);
-                var galeria = Kontrolka<DevExpress.XtraTab.XtraTabPage>(d, "xtraTabPage_galeriaWidok1");
+                var galeria = Pole<DevExpress.XtraTab.XtraTabPage>(d, "xtraTabPage_galeriaWidok1");
                 for (int i = 1; i <= 9; i++) ((DevExpress.XtraEditors.CheckEdit)galeria.Controls["ZaznaczDuze" + i]).Checked = true;
                 Klik(d, "simpleAnuluj");
             }));

@@ -21,8 +21,6 @@ namespace PeldaLor.Tests
         /// <summary>The grids of the panels read through XPO, whose data layer the main window sets up at start.</summary>
         public DialogiTests() => DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
 
-        static void Klik(object f, string przycisk = "sBtnZatwierdz") => Pole<SimpleButton>(f, przycisk).PerformClick();
-
         /// <summary>Creates T and shows it modally as its caller does, acts on it once it is open; the messages it showed.</summary>
         static (T okno, DialogResult wynik, List<string> komunikaty) Dialog<T>(Func<T> utworz, Action<T> dzialaj = null) where T : Form
         {
@@ -177,6 +175,25 @@ namespace PeldaLor.Tests
                 }));
             Assert.Empty(k);
             Assert.Equal("DE", Pole<TextEdit>(okno, "txtKraj").Text);
+        }
+
+        [Fact]
+        public void WyborKraju_i_ListaKontBankowych_kreatora_zwracaja_wybrany_wiersz()
+        {
+            Globalne.IdFirmy = 1;
+            var (konta, wynik, k) = Dialog(() => new ListaKontBankowych(), f => Klik(f));
+            Assert.Equal(DialogResult.OK, wynik);
+            Assert.Equal("12 1020 1026 0000 1102 0123 4567", konta.numerRachunkuBankowego);
+            var (kraje, wynikKraju, kk) = Dialog(() => new WyborKraju(), f =>
+            {
+                var gv = Pole<GridView>(f, "gvLista");
+                gv.FocusedRowHandle = gv.LocateByValue("countryName", "Niemcy");
+                Klik(f);
+            });
+            Assert.Empty(k.Concat(kk));
+            Assert.Equal(DialogResult.Yes, wynikKraju);
+            Assert.Equal((2, "Niemcy"), (kraje.countryId, kraje.kraj));
+            Assert.Equal("Niemcy", new WyborKraju(true).DictIdNazwaKraju["2"]);
         }
 
         [Fact]

@@ -21,9 +21,6 @@ namespace PeldaLor.Tests
         public MotywyKomentarzeTests() =>
             DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
 
-        static void Wywolaj(object o, string metoda) =>
-            o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, null });
-
         static int Id(string sql, params object[] w) => Convert.ToInt32(Skalar(sql, w));
 
         // Themes ------------------------------------------------------------------------------------------

@@ -10,6 +10,7 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using PeldaLor.Kontrolki;
 using Xunit;
+using static PeldaLor.Tests.Pomoc;
 
 namespace PeldaLor.Tests
 {
@@ -97,8 +98,6 @@ namespace PeldaLor.Tests
             }
             throw new MissingFieldException(o.GetType().Name, nazwa);
         }
-
-        static void Klik(object f, string przycisk) => Pole<SimpleButton>(f, przycisk).PerformClick();
 
         static void Wybierz(GridView gv, string pole, object wartosc)
         {

@@ -52,13 +52,6 @@ namespace PeldaLor.Tests
             return id;
         }
 
-        /// <summary>Calls a handler (or a method without parameters) as its event would.</summary>
-        static void Wywolaj(object o, string metoda)
-        {
-            var mi = o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            mi.Invoke(o, new object[mi.GetParameters().Length]);
-        }
-
         /// <summary>The Poczta tab in a window, set up as the main window does at start and loaded as when the tab is entered.</summary>
         static MainPoczta Zakladka()
         {

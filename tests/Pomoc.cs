@@ -57,9 +57,26 @@ namespace PeldaLor.Tests
             return okno;
         }
 
-        /// <summary>A field of a form or control, its designer's controls included.</summary>
-        public static T Pole<T>(object o, string nazwa) =>
-            (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        /// <summary>A field of a form or control, its designer's controls and those of its base forms included.</summary>
+        public static T Pole<T>(object o, string nazwa)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nazwa);
+        }
+
+        /// <summary>Clicks a button of a form or control, as the user does.</summary>
+        public static void Klik(object f, string przycisk = "sBtnZatwierdz") => Pole<DevExpress.XtraEditors.SimpleButton>(f, przycisk).PerformClick();
+
+        /// <summary>Calls a method of a form or control by name, as its menu item or button does (the event arguments null).</summary>
+        public static void Wywolaj(object o, string metoda, params object[] args)
+        {
+            var mi = o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            mi.Invoke(o, args.Length > 0 ? args : new object[mi.GetParameters().Length]);
+        }
 
         public static object Skalar(string sql, params object[] wartosci)
         {

@@ -196,7 +196,7 @@ namespace PeldaLor.Tests
                 Wybierz(gv, "id_konfiguracji", stare);
                 Assert.Contains("Nie można usunąć konta, na którym aktualnie pracujesz", Komunikaty(() => Klik(u, "sbtnUsun")).Single());
                 Wybierz(gv, "id_konfiguracji", nowe);
-                Klik(u, "sbtnWybierz");
+                Klik(u, "sBtnZatwierdz");
                 Assert.Equal(nowe, Globalne.IdKonfiguracji);
                 Assert.Equal((long)nowe, Ile("select ID_KONFIGURACJI from AUK_KONFIGURACJA where ID_UZYTKOWNIKA = 1 and DOMYSLNA"));
             }

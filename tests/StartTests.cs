@@ -25,7 +25,7 @@ namespace PeldaLor.Tests
             using (var u = new Uzytkownicy())
             {
                 u.Show();
-                Assert.False(Pole<SimpleButton>(u, "sbtnWybierz").Enabled);
+                Assert.False(Pole<SimpleButton>(u, "sBtnZatwierdz").Enabled);
                 Assert.NotNull(Okno<KontoSerwisuAukcyjnego>(() => Pole<SimpleButton>(u, "sbtnDodaj").PerformClick(), k =>
                 {
                     k.Login = "sprzedawca_testowy"; k.Haslo = "haslo123"; k.Klucz = "klucz-testowy-webapi";
@@ -42,7 +42,7 @@ namespace PeldaLor.Tests
                 Assert.Equal("klucz-testowy-webapi", Skalar("select WARTOSC from AUK_KONFIGURACJA_POZ where ID_KONFIGURACJI = @p0 and KOD = 'klucz'", id));
                 Assert.Equal("haslo123", ProcedurySkladowane.OdkodujHaslo((string)Skalar("select WARTOSC from AUK_KONFIGURACJA_POZ where ID_KONFIGURACJI = @p0 and KOD = 'haslo'", id)));
 
-                Pole<SimpleButton>(u, "sbtnWybierz").PerformClick();
+                Pole<SimpleButton>(u, "sBtnZatwierdz").PerformClick();
                 Assert.Equal(DialogResult.OK, u.DialogResult);
                 Assert.Equal(id, Globalne.IdKonfiguracji);
                 Assert.Equal(true, Skalar("select DOMYSLNA from AUK_KONFIGURACJA where ID_KONFIGURACJI = @p0", id));
@@ -92,7 +92,7 @@ namespace PeldaLor.Tests
                 Assert.NotNull(Okno<FiltrCzasowy>(() => Wybierz(zakres, "Dowolny zakres"), f =>
                 {
                     Pole<RadioGroup>(f, "rgZakres").EditValue = "Poprzedni miesiąc";
-                    Pole<SimpleButton>(f, "sbtnZatwierdz").PerformClick();
+                    Pole<SimpleButton>(f, "sBtnZatwierdz").PerformClick();
                 }));
                 var miesiac = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 Assert.Equal((miesiac.AddMonths(-1), miesiac.AddDays(-1)), (Globalne.DataOd, Globalne.DataDo));

@@ -198,7 +198,7 @@ namespace PeldaLor.Tests
             Assert.Equal(0, ProcedurySkladowane.InitFuncPodajStatus());
             using (var okno = new SynchronizacjaDanych("sprzedawca_testowy"))
             {
-                var ok = Pole<SimpleButton>(okno, "sbtnOK");
+                var ok = Pole<SimpleButton>(okno, "sBtnZatwierdz");
                 var timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) => { if (ok.Enabled) { timer.Stop(); ok.PerformClick(); } };
                 timer.Start();

@@ -11,6 +11,7 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using PeldaLor.Kontrolki;
 using Xunit;
+using static PeldaLor.Tests.Pomoc;
 
 namespace PeldaLor.Tests
 {
@@ -92,9 +93,6 @@ namespace PeldaLor.Tests
         static object Skalar(string sql, params object[] w) => Pomoc.Skalar(sql, w);
 
         static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
-        static void Wywolaj(object o, string metoda) => o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-            .Invoke(o, o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetParameters().Length == 0 ? null : new object[] { null, null });
 
         /// <summary>Runs start, which opens a dialog of type T; w works in it; the dialog is closed if it stays open. False when none opened.</summary>
         static bool WOknie<T>(Action start, Action<T> w) where T : Form

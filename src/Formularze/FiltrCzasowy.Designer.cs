@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class FiltrCzasowy
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -23,17 +12,10 @@ namespace PeldaLor.Formularze
             this.lblDo = new DevExpress.XtraEditors.LabelControl();
             this.deDataOd = new DevExpress.XtraEditors.DateEdit();
             this.deDataDo = new DevExpress.XtraEditors.DateEdit();
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new DevExpress.XtraEditors.LabelControl();
-            this.lblEsc = new DevExpress.XtraEditors.LabelControl();
-            this.sbtnZatwierdz = new DevExpress.XtraEditors.SimpleButton();
-            this.sbtnAnuluj = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgZakres.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDataOd.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDataDo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            this.panelControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // pictureEdit1
@@ -94,57 +76,8 @@ namespace PeldaLor.Formularze
             this.deDataDo.TabIndex = 5;
             this.deDataDo.EditValueChanged += new System.EventHandler(this.deData_EditValueChanged);
             // 
-            // panelControl1
-            // 
-            this.panelControl1.Controls.Add(this.lblF10);
-            this.panelControl1.Controls.Add(this.lblEsc);
-            this.panelControl1.Controls.Add(this.sbtnZatwierdz);
-            this.panelControl1.Controls.Add(this.sbtnAnuluj);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 168);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(384, 62);
-            this.panelControl1.TabIndex = 6;
-            // 
-            // lblF10
-            // 
-            this.lblF10.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblF10.Location = new System.Drawing.Point(208, 8);
-            this.lblF10.Name = "lblF10";
-            this.lblF10.TabIndex = 2;
-            this.lblF10.Text = "F10";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblEsc.Location = new System.Drawing.Point(294, 8);
-            this.lblEsc.Name = "lblEsc";
-            this.lblEsc.TabIndex = 3;
-            this.lblEsc.Text = "Esc";
-            // 
-            // sbtnZatwierdz
-            // 
-            this.sbtnZatwierdz.Location = new System.Drawing.Point(208, 26);
-            this.sbtnZatwierdz.Name = "sbtnZatwierdz";
-            this.sbtnZatwierdz.Size = new System.Drawing.Size(80, 23);
-            this.sbtnZatwierdz.TabIndex = 0;
-            this.sbtnZatwierdz.Text = "Zatwierdź";
-            this.sbtnZatwierdz.Click += new System.EventHandler(this.sbtnZatwierdz_Click);
-            // 
-            // sbtnAnuluj
-            // 
-            this.sbtnAnuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.sbtnAnuluj.Location = new System.Drawing.Point(294, 26);
-            this.sbtnAnuluj.Name = "sbtnAnuluj";
-            this.sbtnAnuluj.Size = new System.Drawing.Size(80, 23);
-            this.sbtnAnuluj.TabIndex = 1;
-            this.sbtnAnuluj.Text = "Anuluj";
-            // 
             // FiltrCzasowy
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.sbtnAnuluj;
             this.ClientSize = new System.Drawing.Size(384, 230);
             this.Controls.Add(this.pictureEdit1);
             this.Controls.Add(this.rgZakres);
@@ -152,7 +85,6 @@ namespace PeldaLor.Formularze
             this.Controls.Add(this.deDataOd);
             this.Controls.Add(this.lblDo);
             this.Controls.Add(this.deDataDo);
-            this.Controls.Add(this.panelControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -161,13 +93,11 @@ namespace PeldaLor.Formularze
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Dowolny zakres dat";
+            this.sBtnZatwierdz.Text = "Zatwierdź";
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgZakres.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDataOd.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deDataDo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            this.panelControl1.ResumeLayout(false);
-            this.panelControl1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -180,10 +110,5 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraEditors.LabelControl lblDo;
         private DevExpress.XtraEditors.DateEdit deDataOd;
         private DevExpress.XtraEditors.DateEdit deDataDo;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.LabelControl lblF10;
-        private DevExpress.XtraEditors.LabelControl lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnZatwierdz;
-        private DevExpress.XtraEditors.SimpleButton sbtnAnuluj;
     }
 }

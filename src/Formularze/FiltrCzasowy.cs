@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using PeldaLor.Klasy;
 
 namespace PeldaLor.Formularze
@@ -9,7 +8,7 @@ namespace PeldaLor.Formularze
     /// Dowolny zakres dat filtra. Zatwierdzenie ustawia Globalne.DataOd/DataDo i nazwę wybranego zakresu
     /// (zapisywaną przy wyjściu); bAnuluj zostaje true, gdy okno zamknięto bez zatwierdzenia.
     /// </summary>
-    public partial class FiltrCzasowy : XtraForm
+    public partial class FiltrCzasowy : OknoDialogowe
     {
         public bool bAnuluj = true;
         const string ZakresDat = "Zakres dat";
@@ -54,7 +53,7 @@ namespace PeldaLor.Formularze
                 rgZakres.EditValue = ZakresDat;
         }
 
-        private void sbtnZatwierdz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             if (!(deDataOd.EditValue is DateTime od) || !(deDataDo.EditValue is DateTime d))
             {
@@ -71,21 +70,7 @@ namespace PeldaLor.Formularze
             Globalne.PelnyZakres = false;
             Globalne.NazwaWybranegoZakresuDatFiltraCzasowego = rgZakres.EditValue as string ?? ZakresDat;
             bAnuluj = false;
-            DialogResult = DialogResult.OK;
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            switch (keyData)
-            {
-                case Keys.F10:
-                    sbtnZatwierdz.PerformClick();
-                    return true;
-                case Keys.Escape:
-                    DialogResult = DialogResult.Cancel;
-                    return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            Zakoncz(DialogResult.OK);
         }
     }
 }

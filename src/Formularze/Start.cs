@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace PeldaLor.Formularze
 {
@@ -7,26 +6,17 @@ namespace PeldaLor.Formularze
     /// Pierwsze uruchomienie: nie ma jeszcze żadnego konta serwisu aukcyjnego. OK = przejście do dodania
     /// konta (Uzytkownicy), Cancel = zakończenie programu.
     /// </summary>
-    public partial class Start : XtraForm
+    public partial class Start : OknoDialogowe
     {
         public Start()
         {
             InitializeComponent();
+            ZatwierdzEnterem = true;
         }
 
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        protected override void Zatwierdz()
         {
-            switch (keyData)
-            {
-                case Keys.F10:
-                case Keys.Enter:
-                    DialogResult = DialogResult.OK;
-                    return true;
-                case Keys.Escape:
-                    DialogResult = DialogResult.Cancel;
-                    return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            Zakoncz(DialogResult.OK);
         }
     }
 }

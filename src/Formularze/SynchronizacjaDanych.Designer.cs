@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class SynchronizacjaDanych
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -37,11 +26,6 @@ namespace PeldaLor.Formularze
             this.lblStan = new DevExpress.XtraEditors.LabelControl();
             this.pbPostep = new System.Windows.Forms.ProgressBar();
             this.memoBledy = new DevExpress.XtraEditors.MemoEdit();
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new DevExpress.XtraEditors.LabelControl();
-            this.lblEsc = new DevExpress.XtraEditors.LabelControl();
-            this.sbtnOK = new DevExpress.XtraEditors.SimpleButton();
-            this.sbtnPrzerwij = new DevExpress.XtraEditors.SimpleButton();
             this.bgwSynchronizacja = new System.ComponentModel.BackgroundWorker();
             ((System.ComponentModel.ISupportInitialize)(this.peKategorie.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peFormularze.Properties)).BeginInit();
@@ -52,8 +36,6 @@ namespace PeldaLor.Formularze
             ((System.ComponentModel.ISupportInitialize)(this.peAukcjeTrwajace.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peAukcjeZakonczone.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoBledy.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            this.panelControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // lblNaglowek
@@ -214,53 +196,6 @@ namespace PeldaLor.Formularze
             this.memoBledy.Size = new System.Drawing.Size(436, 70);
             this.memoBledy.TabIndex = 3;
             // 
-            // panelControl1
-            // 
-            this.panelControl1.Controls.Add(this.lblF10);
-            this.panelControl1.Controls.Add(this.lblEsc);
-            this.panelControl1.Controls.Add(this.sbtnOK);
-            this.panelControl1.Controls.Add(this.sbtnPrzerwij);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 338);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(460, 62);
-            this.panelControl1.TabIndex = 4;
-            // 
-            // lblF10
-            // 
-            this.lblF10.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblF10.Location = new System.Drawing.Point(284, 8);
-            this.lblF10.Name = "lblF10";
-            this.lblF10.TabIndex = 2;
-            this.lblF10.Text = "F10";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblEsc.Location = new System.Drawing.Point(370, 8);
-            this.lblEsc.Name = "lblEsc";
-            this.lblEsc.TabIndex = 3;
-            this.lblEsc.Text = "Esc";
-            // 
-            // sbtnOK
-            // 
-            this.sbtnOK.Enabled = false;
-            this.sbtnOK.Location = new System.Drawing.Point(284, 26);
-            this.sbtnOK.Name = "sbtnOK";
-            this.sbtnOK.Size = new System.Drawing.Size(80, 23);
-            this.sbtnOK.TabIndex = 0;
-            this.sbtnOK.Text = "OK";
-            this.sbtnOK.Click += new System.EventHandler(this.sbtnOK_Click);
-            // 
-            // sbtnPrzerwij
-            // 
-            this.sbtnPrzerwij.Location = new System.Drawing.Point(370, 26);
-            this.sbtnPrzerwij.Name = "sbtnPrzerwij";
-            this.sbtnPrzerwij.Size = new System.Drawing.Size(80, 23);
-            this.sbtnPrzerwij.TabIndex = 1;
-            this.sbtnPrzerwij.Text = "Przerwij";
-            this.sbtnPrzerwij.Click += new System.EventHandler(this.sbtnPrzerwij_Click);
-            // 
             // bgwSynchronizacja
             // 
             this.bgwSynchronizacja.WorkerReportsProgress = true;
@@ -271,8 +206,6 @@ namespace PeldaLor.Formularze
             // 
             // SynchronizacjaDanych
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(460, 400);
             this.Controls.Add(this.lblNaglowek);
             this.Controls.Add(this.peKategorie);
@@ -294,7 +227,6 @@ namespace PeldaLor.Formularze
             this.Controls.Add(this.lblStan);
             this.Controls.Add(this.pbPostep);
             this.Controls.Add(this.memoBledy);
-            this.Controls.Add(this.panelControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -303,6 +235,9 @@ namespace PeldaLor.Formularze
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Pobieranie danych konta";
+            this.sBtnZatwierdz.Enabled = false;
+            this.sBtnZatwierdz.Text = "OK";
+            this.sBtnAnuluj.Text = "Przerwij";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SynchronizacjaDanych_FormClosing);
             this.Shown += new System.EventHandler(this.SynchronizacjaDanych_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.peKategorie.Properties)).EndInit();
@@ -314,9 +249,6 @@ namespace PeldaLor.Formularze
             ((System.ComponentModel.ISupportInitialize)(this.peAukcjeTrwajace.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peAukcjeZakonczone.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoBledy.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            this.panelControl1.ResumeLayout(false);
-            this.panelControl1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -343,11 +275,6 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraEditors.LabelControl lblStan;
         private System.Windows.Forms.ProgressBar pbPostep;
         private DevExpress.XtraEditors.MemoEdit memoBledy;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.LabelControl lblF10;
-        private DevExpress.XtraEditors.LabelControl lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnOK;
-        private DevExpress.XtraEditors.SimpleButton sbtnPrzerwij;
         private System.ComponentModel.BackgroundWorker bgwSynchronizacja;
     }
 }

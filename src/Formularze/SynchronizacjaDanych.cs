@@ -13,7 +13,7 @@ namespace PeldaLor.Formularze
     /// Postęp (procent wykonanych kroków) zapisuje InitSynchroUstawDane, a po wszystkich krokach bez błędu
     /// InitSynchroUstawStatus(1). OK = przebieg się zakończył (wywołujący sprawdza status), Cancel = przerwano.
     /// </summary>
-    public partial class SynchronizacjaDanych : XtraForm
+    public partial class SynchronizacjaDanych : OknoDialogowe
     {
         class Krok
         {
@@ -32,6 +32,7 @@ namespace PeldaLor.Formularze
         public SynchronizacjaDanych(string login)
         {
             InitializeComponent();
+            ZatwierdzEnterem = true;
             lblNaglowek.Text = "Pobieranie danych konta: " + login;
             kroki = new[]
             {
@@ -115,19 +116,14 @@ namespace PeldaLor.Formularze
                 ? "Pobieranie danych zakończone."
                 : "Pobieranie danych przerwane z powodu błędu.";
             bZakonczono = true;
-            sbtnPrzerwij.Enabled = false;
-            sbtnOK.Enabled = true;
-            sbtnOK.Focus();
+            sBtnAnuluj.Text = "Zamknij";
+            sBtnZatwierdz.Enabled = true;
+            sBtnZatwierdz.Focus();
         }
 
-        private void sbtnOK_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
-            DialogResult = DialogResult.OK;
-        }
-
-        private void sbtnPrzerwij_Click(object sender, EventArgs e)
-        {
-            Close();
+            Zakoncz(DialogResult.OK);
         }
 
         private void SynchronizacjaDanych_FormClosing(object sender, FormClosingEventArgs e)
@@ -139,24 +135,8 @@ namespace PeldaLor.Formularze
             e.Cancel = true;
             bZamknijPoPrzerwaniu = true;
             bgwSynchronizacja.CancelAsync();
-            sbtnPrzerwij.Enabled = false;
+            sBtnAnuluj.Enabled = false;
             lblStan.Text = "Przerywanie po zakończeniu bieżącego kroku...";
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            switch (keyData)
-            {
-                case Keys.F10:
-                case Keys.Enter:
-                    if (sbtnOK.Enabled)
-                        sbtnOK.PerformClick();
-                    return true;
-                case Keys.Escape:
-                    Close();
-                    return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }

@@ -2,17 +2,6 @@ namespace PeldaLor.Formularze
 {
     partial class Uzytkownicy
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -29,11 +18,6 @@ namespace PeldaLor.Formularze
             this.sbtnDodaj = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnEdytuj = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnUsun = new DevExpress.XtraEditors.SimpleButton();
-            this.panelDolny = new DevExpress.XtraEditors.PanelControl();
-            this.lblF10 = new DevExpress.XtraEditors.LabelControl();
-            this.lblEsc = new DevExpress.XtraEditors.LabelControl();
-            this.sbtnWybierz = new DevExpress.XtraEditors.SimpleButton();
-            this.sbtnZamknij = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.panelNaglowek)).BeginInit();
             this.panelNaglowek.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
@@ -41,8 +25,6 @@ namespace PeldaLor.Formularze
             ((System.ComponentModel.ISupportInitialize)(this.gvKonta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelPrzyciski)).BeginInit();
             this.panelPrzyciski.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.panelDolny)).BeginInit();
-            this.panelDolny.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelNaglowek
@@ -167,68 +149,20 @@ namespace PeldaLor.Formularze
             this.sbtnUsun.Text = "Usuń";
             this.sbtnUsun.Click += new System.EventHandler(this.sbtnUsun_Click);
             // 
-            // panelDolny
-            // 
-            this.panelDolny.Controls.Add(this.lblF10);
-            this.panelDolny.Controls.Add(this.lblEsc);
-            this.panelDolny.Controls.Add(this.sbtnWybierz);
-            this.panelDolny.Controls.Add(this.sbtnZamknij);
-            this.panelDolny.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelDolny.Location = new System.Drawing.Point(0, 302);
-            this.panelDolny.Name = "panelDolny";
-            this.panelDolny.Size = new System.Drawing.Size(600, 62);
-            this.panelDolny.TabIndex = 3;
-            // 
-            // lblF10
-            // 
-            this.lblF10.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblF10.Location = new System.Drawing.Point(424, 8);
-            this.lblF10.Name = "lblF10";
-            this.lblF10.TabIndex = 2;
-            this.lblF10.Text = "F10";
-            // 
-            // lblEsc
-            // 
-            this.lblEsc.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
-            this.lblEsc.Location = new System.Drawing.Point(510, 8);
-            this.lblEsc.Name = "lblEsc";
-            this.lblEsc.TabIndex = 3;
-            this.lblEsc.Text = "Esc";
-            // 
-            // sbtnWybierz
-            // 
-            this.sbtnWybierz.Location = new System.Drawing.Point(424, 26);
-            this.sbtnWybierz.Name = "sbtnWybierz";
-            this.sbtnWybierz.Size = new System.Drawing.Size(80, 23);
-            this.sbtnWybierz.TabIndex = 0;
-            this.sbtnWybierz.Text = "Wybierz";
-            this.sbtnWybierz.Click += new System.EventHandler(this.sbtnWybierz_Click);
-            // 
-            // sbtnZamknij
-            // 
-            this.sbtnZamknij.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.sbtnZamknij.Location = new System.Drawing.Point(510, 26);
-            this.sbtnZamknij.Name = "sbtnZamknij";
-            this.sbtnZamknij.Size = new System.Drawing.Size(80, 23);
-            this.sbtnZamknij.TabIndex = 1;
-            this.sbtnZamknij.Text = "Zamknij";
-            // 
             // Uzytkownicy
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.sbtnZamknij;
             this.ClientSize = new System.Drawing.Size(600, 364);
             this.Controls.Add(this.gcKonta);
             this.Controls.Add(this.panelPrzyciski);
             this.Controls.Add(this.panelNaglowek);
-            this.Controls.Add(this.panelDolny);
             this.MinimizeBox = false;
             this.Name = "Uzytkownicy";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Konta serwisu aukcyjnego";
+            this.sBtnZatwierdz.Text = "Wybierz";
+            this.sBtnAnuluj.Text = "Zamknij";
             ((System.ComponentModel.ISupportInitialize)(this.panelNaglowek)).EndInit();
             this.panelNaglowek.ResumeLayout(false);
             this.panelNaglowek.PerformLayout();
@@ -237,9 +171,6 @@ namespace PeldaLor.Formularze
             ((System.ComponentModel.ISupportInitialize)(this.gvKonta)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelPrzyciski)).EndInit();
             this.panelPrzyciski.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.panelDolny)).EndInit();
-            this.panelDolny.ResumeLayout(false);
-            this.panelDolny.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -257,10 +188,5 @@ namespace PeldaLor.Formularze
         private DevExpress.XtraEditors.SimpleButton sbtnDodaj;
         private DevExpress.XtraEditors.SimpleButton sbtnEdytuj;
         private DevExpress.XtraEditors.SimpleButton sbtnUsun;
-        private DevExpress.XtraEditors.PanelControl panelDolny;
-        private DevExpress.XtraEditors.LabelControl lblF10;
-        private DevExpress.XtraEditors.LabelControl lblEsc;
-        private DevExpress.XtraEditors.SimpleButton sbtnWybierz;
-        private DevExpress.XtraEditors.SimpleButton sbtnZamknij;
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using PeldaLor.Klasy;
 
 namespace PeldaLor.Formularze
@@ -13,14 +12,15 @@ namespace PeldaLor.Formularze
     /// Lista w Globalne.ListaUzytkownikow jest odświeżana po każdej zmianie; po dodaniu konta
     /// Globalne.KonfiguracjaDodana = true.
     /// </summary>
-    public partial class Uzytkownicy : XtraForm
+    public partial class Uzytkownicy : OknoDialogowe
     {
         public Uzytkownicy()
         {
             InitializeComponent();
+            ZatwierdzEnterem = true;
             // Bez żadnego konta (pierwsze uruchomienie) lista jest pusta, a jej procedura zgłasza błąd.
             if (Globalne.ListaUzytkownikow != null) OdswiezListe(Globalne.IdKonfiguracji);
-            else sbtnEdytuj.Enabled = sbtnUsun.Enabled = sbtnWybierz.Enabled = false;
+            else sbtnEdytuj.Enabled = sbtnUsun.Enabled = sBtnZatwierdz.Enabled = false;
         }
 
         private void OdswiezListe(decimal? idDoZaznaczenia)
@@ -33,7 +33,7 @@ namespace PeldaLor.Formularze
                     gvKonta.FocusedRowHandle = i;
                     break;
                 }
-            sbtnEdytuj.Enabled = sbtnUsun.Enabled = sbtnWybierz.Enabled = gvKonta.RowCount > 0;
+            sbtnEdytuj.Enabled = sbtnUsun.Enabled = sBtnZatwierdz.Enabled = gvKonta.RowCount > 0;
         }
 
         private decimal? IdZaznaczonegoKonta()
@@ -143,7 +143,7 @@ namespace PeldaLor.Formularze
             OdswiezListe(biezace);
         }
 
-        private void sbtnWybierz_Click(object sender, EventArgs e)
+        protected override void Zatwierdz()
         {
             decimal? id = IdZaznaczonegoKonta();
             if (id == null)
@@ -153,29 +153,13 @@ namespace PeldaLor.Formularze
             ProcedurySkladowane.UstawKonfiguracjeDomyslna(id.Value);
             Globalne.ListaUzytkownikow = ProcedurySkladowane.PobierzListeKonfiguracji();
             Globalne.KonfiguracjaDodana = true;
-            DialogResult = DialogResult.OK;
+            Zakoncz(DialogResult.OK);
         }
 
         private void gcKonta_DoubleClick(object sender, EventArgs e)
         {
-            if (sbtnWybierz.Enabled)
-                sbtnWybierz.PerformClick();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            switch (keyData)
-            {
-                case Keys.F10:
-                case Keys.Enter:
-                    if (sbtnWybierz.Enabled)
-                        sbtnWybierz.PerformClick();
-                    return true;
-                case Keys.Escape:
-                    DialogResult = DialogResult.Cancel;
-                    return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
+            if (sBtnZatwierdz.Enabled)
+                Zatwierdz();
         }
     }
 }

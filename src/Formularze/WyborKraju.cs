@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -8,9 +7,9 @@ namespace PeldaLor.Formularze
 {
     /// <summary>
     /// Country of the item (auction field 9). The chosen country is in countryId and kraj and the
-    /// dialog ends with Yes; WyborKraju(true) only loads the id-to-name map, with no window.
+    /// dialog ends with Yes; WyborKraju(true) only loads the id-to-name map and fills no list.
     /// </summary>
-    public partial class WyborKraju : DevExpress.XtraEditors.XtraForm
+    public partial class WyborKraju : WyborZListy
     {
         /// <summary>Country name by its marketplace id as text (as stored in field 9).</summary>
         public Dictionary<string, string> DictIdNazwaKraju = new Dictionary<string, string>();
@@ -19,7 +18,7 @@ namespace PeldaLor.Formularze
 
         public WyborKraju() : this(false) { }
 
-        public WyborKraju(bool tylkoSlownik)
+        public WyborKraju(bool tylkoSlownik) : base(DialogResult.Yes)
         {
             DataTable kraje = ProcedurySkladowane.GetListeKrajowDataTable();
             if (kraje != null)
@@ -27,35 +26,13 @@ namespace PeldaLor.Formularze
                     DictIdNazwaKraju[r["countryId"].ToString()] = r["countryName"].ToString();
             if (tylkoSlownik) return;
             InitializeComponent();
-            gcKraje.DataSource = kraje;
-            sBtnWybierz.Enabled = gvKraje.RowCount > 0;
-            DialogResult = DialogResult.Cancel;
+            Zaladuj(kraje);
         }
 
-        private void sBtnWybierz_Click(object sender, EventArgs e)
+        protected override void Zapamietaj()
         {
-            if (gvKraje.RowCount == 0) return;
-            countryId = Utils.PodajWartoscKomorkiZGridInt(gvKraje, "countryId");
-            kraj = Utils.PodajWartoscKomorkiZGridString(gvKraje, "countryName");
-            DialogResult = DialogResult.Yes;
-            Close();
-        }
-
-        private void sBtnAnuluj_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
-        private void gcKraje_DoubleClick(object sender, EventArgs e)
-        {
-            sBtnWybierz.PerformClick();
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.Return) { sBtnWybierz.PerformClick(); return true; }
-            if (keyData == Keys.Escape) { Close(); return true; }
-            return base.ProcessCmdKey(ref msg, keyData);
+            countryId = Utils.PodajWartoscKomorkiZGridInt(gvLista, "countryId");
+            kraj = Wartosc("countryName");
         }
     }
 }
