@@ -55,8 +55,8 @@ namespace PeldaLor.Kontrolki
         /// <summary>Shift+B / Shift+D toggle the side and bottom panels; the other keys are handled by klienci1.</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.Down = !bBtnPanelBoczny.Down; bBtnPanelBoczny_ItemClick(null, null); return true; }
-            if (keyData == (Keys.Shift | Keys.D)) { bBtnPanelDolny.Down = !bBtnPanelDolny.Down; bBtnPanelDolny_ItemClick(null, null); return true; }
+            if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.PerformClick(); return true; }
+            if (keyData == (Keys.Shift | Keys.D)) { bBtnPanelDolny.PerformClick(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

@@ -47,7 +47,7 @@ namespace PeldaLor.Kontrolki
         /// <summary>Shift+B toggles the preview panel; Ins, F2 and Del are handled by motywy1.</summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.Down = !bBtnPanelBoczny.Down; bBtnPanelBoczny_ItemClick(null, null); return true; }
+            if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.PerformClick(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

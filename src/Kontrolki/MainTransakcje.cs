@@ -107,8 +107,8 @@ namespace PeldaLor.Kontrolki
         {
             if (tabPageName == xtraTabPageTransakcje.Name)
             {
-                if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.Down = !bBtnPanelBoczny.Down; bBtnPanelBoczny_ItemClick(null, null); return true; }
-                if (keyData == (Keys.Shift | Keys.D)) { bBtnPanelDolny.Down = !bBtnPanelDolny.Down; bBtnPanelDolny_ItemClick(null, null); return true; }
+                if (keyData == (Keys.Shift | Keys.B)) { bBtnPanelBoczny.PerformClick(); return true; }
+                if (keyData == (Keys.Shift | Keys.D)) { bBtnPanelDolny.PerformClick(); return true; }
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
