@@ -160,6 +160,10 @@ namespace PeldaLor.Tests
             Wybierz(m, id);
             Assert.Equal(id, Globalne.IdAukcji);
             Assert.Equal("Kubek do listy", m.aukcje2.AukcjeSzczegolyInstance.Nazwa);
+            var gv = m.aukcje2.gvAukcje;
+            KlikKomorki(gv, DevExpress.XtraGrid.GridControl.InvalidRowHandle, "tytul");   // a click on the column's header
+            Assert.Equal(DevExpress.Data.ColumnSortOrder.Ascending, gv.Columns["tytul"].SortOrder);
+            Assert.True(gv.Columns[2].AppearanceCell.Font.Bold);
             m = Modul("xtraTabPage12");
             Assert.DoesNotContain(id, Lista(m));
         }
@@ -300,6 +304,7 @@ namespace PeldaLor.Tests
                     Klik(f, "simpleButton_Wybierz");
                 }));
             Assert.Contains(komunikaty, k => k.StartsWith("Aukcja jest skojarzona z towarem."));
+            Assert.Equal("karton", Siatka(m).gvAukcje.GetRowCellValue(Siatka(m).gvAukcje.LocateByValue("id", id), "jednostka_mag"));   // the list reloaded as the dialog closed
             Assert.Equal("2|karton|24", Wartosc("select id_artykulu || '|' || jednostka_mag || '|' || trim_scale(przelicznik_jednostka_mag) from dbo.AUK_ALL_AUKCJE where id = @p0", id));
         }
 

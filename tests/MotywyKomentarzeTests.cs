@@ -154,12 +154,11 @@ namespace PeldaLor.Tests
             using (var main = Zakladka())
             {
                 var gv = main.motywy1.gvMotywy;
-                foreach (int id in new[] { a, b })
-                {
-                    Pokaz(main, id);
-                    main.motywy1.GetType().GetMethod("gvMotywy_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(main.motywy1, new object[] { gv, new KeyEventArgs(Keys.Space) });
-                }
+                Pokaz(main, a);
+                main.motywy1.GetType().GetMethod("gvMotywy_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(main.motywy1, new object[] { gv, new KeyEventArgs(Keys.Space) });
+                KlikKomorki(gv, gv.LocateByValue("id", b), "ZAZNACZONE");   // one click on the tick box marks one row
+                Assert.Equal(2, Id("select count(*) from AUK_ALL_AUKCJEZAZNACZENIA where UZYCIE = 130 and ID in (@p0, @p1)", a, b));
                 Assert.Equal("Czy usunąć zaznaczone motywy?", Komunikaty(() => Wywolaj(main, "bBtnUsun_ItemClick")).Single());
                 Assert.Equal(0, Id("select count(*) from AUK_MOTYWY where ID in (@p0, @p1)", a, b));
                 Assert.Equal(0, Id("select count(*) from AUK_ALL_AUKCJEZAZNACZENIA where UZYCIE = 130 and ID in (@p0, @p1)", a, b));

@@ -27,7 +27,7 @@ namespace PeldaLor.Tests
                 ["PaczkomatyLogin"] = "sklep@example.com", ["PaczkomatyHaslo"] = "paczki123", ["aPaczkaLogin"] = "sklep_apaczka",
                 ["aPaczkaHaslo"] = "apaczka123", ["aPaczkaKluczAPI"] = "klucz-apaczka", ["RUCHLogin"] = "sklep_ruch", ["RUCHKluczAPI"] = "klucz-ruch" })
                 ProcedurySkladowane.DodajKonfiguracjePoz(u.Key, "", u.Value, id);
-            Globalne.IdFirmy = 1;
+            Globalne.IdFirmy = 1; Globalne.IdMagazynu = 1;
             Globalne.DictIdZaznaczen.Clear();
             ProcedurySkladowane.UsunWszystkieZaznaczenia();
             DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
@@ -238,16 +238,13 @@ namespace PeldaLor.Tests
                     Klik(f, "sbtnWybierzKlieta");
                     Klik(f, "sbtnWybierzKraj");
                     Klik(f, "sbtnWyborPunktuOdbioru");
-                    // the article picker (another module's dialog) hands its choice over as it closes
-                    var wybor = new PrzypiszArtykul(0) { bDodajArtykul = true };
-                    Globalne.iIdWybranegoArtykulu = 1;
-                    Globalne.strPrzypisanyArtykul = "Kubek ceramiczny biały 300 ml";
-                    Wywolaj(f, "przypiszArtykul_FormClosed", wybor, new FormClosedEventArgs(CloseReason.UserClosing));
+                    Klik(f, "sbtnDodaj");
                     Klik(f, "sbtnZapisz");
                 }),
                 W<WyborAdresata>(w => { Wybierz(Pole<GridView>(w, "gvListaAdresatow"), "LOGIN_ALLEGRO", "anna_n"); Klik(w, "simpleButton_Wybor"); }),
                 W<WyborKrajuMag>(w => { Wybierz(Pole<GridView>(w, "gvLista"), "SYM_KRAJU", "PL"); Klik(w, "sBtnZatwierdz"); }),
-                W<WyborPunktuOdbioru>(w => { Wybierz(Pole<GridView>(w, "gvPunkty"), "KOD", "KRA05N"); Klik(w, "sBtnWybierz"); }));
+                W<WyborPunktuOdbioru>(w => { Wybierz(Pole<GridView>(w, "gvPunkty"), "KOD", "KRA05N"); Klik(w, "sBtnWybierz"); }),
+                W<PrzypiszArtykul>(w => { Wybierz(Pole<GridView>(w, "gvArtykuly"), "ID_ARTYKULU", 1); Klik(w, "sBtnWybierz"); }));
             Assert.Equal(new[] { "Czy chcesz zapisać zmiany?" }, komunikaty);
             int paczka = Convert.ToInt32(Pomoc.Skalar("select max(id_paczki) from auk_paczka where id_konta = @p0", konto));
             Assert.Equal("anna_n", Wiersz(m, paczka, "LOGIN_ALLEGRO"));
@@ -258,6 +255,7 @@ namespace PeldaLor.Tests
             Fokus(m, paczka);
             Zakladka(m, "xTabPagePozycje");
             Assert.Equal(new[] { "Kubek ceramiczny biały 300 ml" }, Kolumna(m.paczki1.gvDetPozycje, "NAZWA"));
+            Assert.Equal(new[] { "1" }, Kolumna(m.paczki1.gvDetPozycje, "ILOSC"));
             Zamknij(m);
         }
 

@@ -71,6 +71,14 @@ namespace PeldaLor.Tests
         /// <summary>Clicks a button of a form or control, as the user does.</summary>
         public static void Klik(object f, string przycisk = "sBtnZatwierdz") => Pole<DevExpress.XtraEditors.SimpleButton>(f, przycisk).PerformClick();
 
+        /// <summary>A click of the left button on a cell of a grid (on the column's header for GridControl.InvalidRowHandle), as the user clicks it.</summary>
+        public static void KlikKomorki(DevExpress.XtraGrid.Views.Grid.GridView gv, int wiersz, string kolumna)
+        {
+            var e = new DataGridViewCellMouseEventArgs(gv.VisibleColumns.IndexOf(gv.Columns[kolumna]), gv.GetVisibleIndex(wiersz), 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            foreach (var m in e.RowIndex < 0 ? new[] { "OnColumnHeaderMouseClick" } : new[] { "OnCellMouseDown", "OnCellMouseUp" })
+                typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Pole<DataGridView>(gv.GridControl, "Table"), new object[] { e });
+        }
+
         /// <summary>Calls a method of a form or control by name, as its menu item or button does (the event arguments null).</summary>
         public static void Wywolaj(object o, string metoda, params object[] args)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -60,6 +61,10 @@ namespace PeldaLor.Tests
         [Fact]
         public void Okno_glowne_pokazuje_moduly_zakladek_ustawia_zakres_dat_i_zamkniete_wylogowuje()
         {
+            Baza.Odnow();   // the sample seller's only account: the list picks an account by its login
+            int obce = ProcedurySkladowane.DodajKonfiguracje();   // an account of a company the operator may not use
+            ProcedurySkladowane.DodajKonfiguracjePoz("login", "", "konto_innej_firmy", obce);
+            ProcedurySkladowane.DodajKonfiguracjePoz("id_firma", "", "2", obce);
             int id = DodajKonto();
             ProcedurySkladowane.IniciujParametryUzytkownika(id);
             ProcedurySkladowane.UstawKonfiguracjeDomyslna(id);
@@ -85,6 +90,17 @@ namespace PeldaLor.Tests
                     Assert.True(z.ContentControl.Visible, z.Caption);
                     Assert.IsAssignableFrom<XtraUserControl>(z.ContentControl.Controls.Cast<Control>().Single());
                 }
+                // the values of the detail panels are drawn in the text colour, not in the backstage view's white
+                IEnumerable<Control> Wszystkie(Control c) => c.Controls.Cast<Control>().SelectMany(d => Wszystkie(d).Prepend(d));
+                var wartosci = Wszystkie(widok).OfType<PeldaLor.Kontrolki.PanelSzczegolow>().SelectMany(p => Pole<Dictionary<string, LabelControl>>(p, "pola").Values).ToList();
+                Assert.NotEmpty(wartosci);
+                Assert.All(wartosci, l => Assert.Equal(System.Drawing.SystemColors.ControlText, l.ForeColor));
+
+                // an account picked from the list whose company the operator may not use: the previous one stays
+                var konta = Pole<LookUpEdit>(m, "lookUpListaKont");
+                konta.ItemIndex = Globalne.ListaUzytkownikow.Rows.IndexOf(Globalne.ListaUzytkownikow.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["id_konfiguracji"]) == obce));
+                Assert.Equal("sprzedawca_testowy", konta.EditValue);
+                Assert.Equal(id, Globalne.IdKonfiguracji);
 
                 var zakres = Pole<ComboBoxEdit>(m, "comboBoxZakresDat");
                 Wybierz(zakres, "Ostatnie 3 miesiące");
@@ -103,6 +119,7 @@ namespace PeldaLor.Tests
             });
             (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat) = (od, doDnia, indeks);   // the range the other tests read
             Assert.Contains(komunikaty, k => k.Contains("Czy zakończyć działanie programu?"));
+            Assert.Single(komunikaty, k => k.StartsWith("Nie posiadasz uprawnień do firmy"));
             Assert.Equal(DBNull.Value, Skalar("select NAZWA_HOSTA from AUK_UZYTKOWNIK where ID_UZYTKOWNIKA = @p0", 1));
         }
     }

@@ -34,6 +34,28 @@ namespace DevExpress.XtraEditors
         public XtraForm() { KeyPreview = KeyPreview; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        static readonly System.Reflection.FieldInfo wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        bool zamykanie;
+        /// <summary>As on .NET, a DialogResult set in code closes a modal form once the handler that set it has returned (Mono raises FormClosing/FormClosed inside the setter).</summary>
+        public new DialogResult DialogResult
+        {
+            get => base.DialogResult;
+            set
+            {
+                if (!Modal || zamykanie || value == DialogResult.None || wynikOkna == null) { base.DialogResult = value; return; }
+                wynikOkna.SetValue(this, value);
+                Application.Idle -= Zamknij;
+                Application.Idle += Zamknij;
+            }
+        }
+        void Zamknij(object sender, EventArgs e)
+        {
+            if (Visible && !Enabled) return;   // a dialog that the handler opened is still open
+            Application.Idle -= Zamknij;
+            if (Visible && base.DialogResult != DialogResult.None) base.DialogResult = base.DialogResult;
+        }
+        protected override void OnFormClosing(FormClosingEventArgs e) { zamykanie = true; try { base.OnFormClosing(e); } finally { zamykanie = false; } }
     }
 
     public class XtraUserControl : UserControl
@@ -55,7 +77,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        public LabelControl() { AutoSize = true; }
+        public LabelControl() { AutoSize = true; ForeColor = SystemColors.ControlText; }   // the skin's text colour, whatever the parent's ForeColor
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public LabelAutoSizeMode AutoSizeMode { get => AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; set => AutoSize = value == LabelAutoSizeMode.Horizontal || value == LabelAutoSizeMode.Default; }
@@ -280,7 +302,8 @@ namespace DevExpress.XtraEditors
                 editValue = value;
                 if (!syncing) ShowValue(value);
                 IsModified = true;
-                OnEditValueChanged();
+                bool taking = syncing; syncing = false;   // the handlers may set a value of their own, shown as any set in code
+                try { OnEditValueChanged(); } finally { syncing = taking; }
             }
         }
         protected virtual void OnEditValueChanged()

@@ -300,7 +300,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class BaseView : Component, ISupportInitialize
     {
         GridControl grid;
-        public GridControl GridControl { get => grid; set { grid = value; Attach(); } }
+        public GridControl GridControl { get => grid; set { if (grid == value) return; grid = value; Attach(); } }   // a view hooks its grid once, however often the designer names it
         public string Name { get; set; }
         public ViewAppearances Appearance { get; } = new ViewAppearances();
         public virtual int RowCount => 0;
@@ -585,7 +585,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edytoryPokazanych.Add((handle, c))) CustomEditFor(handle, c); // the cell's editor is asked for once it is shown
             if (e.Value != null && !(e.Value is bool) && !(e.Value is Image)) { e.Value = DisplayText(c, e.Value is bool ? e.Value : GetRowCellValue(handle, c.FieldName)); e.FormattingApplied = true; }
             var app = new AppearanceObject();
-            app.Font = Appearance.Row.Font ?? e.CellStyle.Font ?? GridControl.Font; // as the real AppearanceObject, never without a font
+            app.Font = c.AppearanceCell.Options.UseFont ? c.AppearanceCell.Font : Appearance.Row.Options.UseFont ? Appearance.Row.Font : e.CellStyle.Font ?? GridControl.Font;
             RaiseRowCellStyle(handle, c, app);
             if (app.Font != null) e.CellStyle.Font = app.Font;
             if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;

@@ -354,7 +354,7 @@ namespace DevExpress.XtraTreeList
         {
             var node = e.Node.Tag as TreeListNode;
             if (node == null || e.Bounds.IsEmpty) { e.DrawDefault = true; return; }
-            var app = new CellAppearance { Font = Appearance.Row.Font ?? Font, ForeColor = ForeColor };
+            var app = new CellAppearance { Font = Appearance.Row.Options.UseFont ? Appearance.Row.Font : Font, ForeColor = ForeColor };
             var args = new CustomDrawNodeCellEventArgs { Node = node, Column = Columns.FirstOrDefault(c => c.Visible), Appearance = app, Graphics = e.Graphics, Bounds = new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(e.Bounds.Width, View.Width - e.Bounds.X), e.Bounds.Height), CellText = node.Text };
             CustomDrawNodeCell?.Invoke(this, args);
             if (!args.Handled) e.DrawDefault = true;
