@@ -64,7 +64,8 @@ create table AUK_KONTRAHENT_ADRESY (ID_ADRESU serial primary key, ID_KONTRAHENTA
   NIP varchar(20), TELEFON varchar(20), ID_TRANSAKCJI varchar(30));
 
 -- Transactions (after-sale forms; ID_TRANSAKCJI = the form's number) and their items (ID_AKTU_ZAKUPOWEGO = the
--- sale's number). The *_WYS columns are the delivery address, *_FAKT the invoice data.
+-- sale's number). WARTOSC_TRANSAKCJA is the amount to pay, KOSZT_DOSTAWY included. The *_WYS columns are the delivery
+-- address, *_FAKT the invoice data.
 create table AUK_ALL_TRANSAKCJE (ID serial primary key, ID_KONTA integer not null, ID_TRANSAKCJI varchar(30) not null,
   ID_KONTRAHENTA integer, ID_LOGINU_ALLEGRO varchar(30), DATA_TRANSAKCJI timestamp not null default now(),
   ILOSC_TRANSAKCJA integer not null default 0, WARTOSC_TRANSAKCJA numeric(16,2) not null default 0,
@@ -263,10 +264,10 @@ begin
 end $$;
 
 -- The account's offers of one kind (trwajace, sprzedane, niesprzedane) into AUK_ALL_AUKCJE. Offers found only on the
--- marketplace are added as imported (with the article of the last auction of the same title when KojarzAukcjePoTytule
--- is on); with NiePobierajZmianAukcji on, imported auctions are not updated.
+-- marketplace are added as imported, with their details (with the article of the last auction of the same title when
+-- KojarzAukcjePoTytule is on); with NiePobierajZmianAukcji on, imported auctions are not updated.
 create function AUK_SynchroOferty(ik integer, ses varchar, rodzaj varchar) returns void language plpgsql as $$
-declare sy integer := AUK_SystemKonta(ik); fi integer := AUK_Func_PodajFirmeKonta(ik); a bigint; b bigint; c bigint;
+declare sy integer := AUK_SystemKonta(ik); fi integer := AUK_Func_PodajFirmeKonta(ik); a bigint; b bigint; c bigint; nowe integer[];
   bez_zmian boolean := coalesce(AUK_Func_PodajParametrKonf(ik, 'NiePobierajZmianAukcji'), '0') = '1';
   kojarz boolean := coalesce(AUK_Func_PodajParametrKonf(ik, 'KojarzAukcjePoTytule'), '0') = '1';
 begin
@@ -302,8 +303,9 @@ begin
           m.data_zakonczenia, m.czas, m.kod, 1, (m.stan = 'zakonczona')::integer, m.typ_oferty, (m.cena_kt > 0)::integer, m.opcje,
           m.format, m.waluta, m.wejscia, m.obserwujacy, m.koszt, true, now()
         from m where not exists (select 1 from AUK_ALL_AUKCJE x where x.ID_KONTA = ik and x.NUMER_AUKCJI = m.nr)
-        returning 1)
-  select (select count(*) from m), (select count(*) from n), (select count(*) from z) into c, a, b;
+        returning ID)
+  select (select count(*) from m), (select count(*) from n), (select count(*) from z), (select array_agg(ID) from n) into c, a, b, nowe;
+  perform AUK_SzczegolyZRynku(i, ses) from unnest(nowe) i;
   perform AUK_ZapiszDebug(ik, case rodzaj when 'trwajace' then 'doGetMySellItems' when 'sprzedane' then 'doGetMySoldItems'
     else 'doGetMyNotSoldItems' end, format('ofert: %s', c));
   perform AUK_ZapiszLogSynchro(ik, case rodzaj when 'trwajace' then 'Aukcje trwające' when 'sprzedane' then 'Aukcje ze sprzedażą'
@@ -367,7 +369,7 @@ begin
           WARTOSC_TRANSAKCJA, KOSZT_DOSTAWY, ID_SPOSOBU_DOSTAWY, METODA_DOSTAWY, FORMA_PLATNOSCI, FAKTURA, WIADOMOSC, STATUS_PLATNOSCI,
           ANULOWANA, ODBIORCA_WYS, NAZWA_FIRMY_WYS, ULICA_LOKAL_WYS, KOD_POCZTOWY_WYS, MIEJSCOWOSC_WYS, KRAJ_WYS, TELEFON_WYS, NAZWA_FAKT,
           NIP_FAKT, ULICA_LOKAL_FAKT, KOD_POCZTOWY_FAKT, MIEJSCOWOSC_FAKT, NR_PRZESYLKI, NAZWA_OPERATORA, DATA_SYNCHRONIZACJI)
-        select ik, m.id::varchar, k.ID_KONTRAHENTA, m.id_kupujacego::varchar, m.data, m.ilosc, m.wartosc, m.koszt_dostawy,
+        select ik, m.id::varchar, k.ID_KONTRAHENTA, m.id_kupujacego::varchar, m.data, m.ilosc, m.wartosc + m.koszt_dostawy, m.koszt_dostawy,
           m.id_sposobu_dostawy, m.sposob_dostawy, m.forma_platnosci, m.faktura, m.wiadomosc,
           case m.forma_platnosci when 'PayU' then 'Brak wpłaty' when 'Pobranie' then 'Płatność przy odbiorze' else m.forma_platnosci end,
           m.anulowana, m.odbiorca, m.firma, m.ulica, m.kod_pocztowy, m.miejscowosc, m.kraj, m.telefon, m.fakt_nazwa, m.fakt_nip,

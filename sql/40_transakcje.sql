@@ -8,11 +8,12 @@
 alter table AUK_ALL_TRANSAKCJE add column RECZNA boolean not null default false;
 create sequence AUK_NUMER_TRANSAKCJI_RECZNEJ start 900000001;
 
--- Shipment operators offered when a shipment is recorded with a transaction.
+-- Shipment operators offered when a shipment is recorded with a transaction; KOD = the carrier's code (its tracking page).
 create table AUK_ALL_OPERATORZY_PRZESYLKI (ID_SYSTEMU integer not null, NAZWA varchar(100) not null, POZYCJA integer not null,
-  primary key (ID_SYSTEMU, NAZWA));
-insert into AUK_ALL_OPERATORZY_PRZESYLKI values (1, 'Poczta Polska', 1), (1, 'Paczkomaty InPost', 2), (1, 'Paczka w RUCHu', 3),
-  (1, 'aPaczka.pl', 4), (1, 'DPD', 5), (1, 'DHL', 6), (1, 'UPS', 7), (1, 'GLS', 8), (1, 'Inny', 9);
+  KOD varchar(20), primary key (ID_SYSTEMU, NAZWA));
+insert into AUK_ALL_OPERATORZY_PRZESYLKI values (1, 'Poczta Polska', 1, 'POCZTA'), (1, 'Paczkomaty InPost', 2, 'PACZKOMATY'),
+  (1, 'Paczka w RUCHu', 3, 'RUCH'), (1, 'aPaczka.pl', 4, 'APACZKA'), (1, 'DPD', 5, 'DPD'), (1, 'DHL', 6, 'DHL'), (1, 'UPS', 7, 'UPS'),
+  (1, 'GLS', 8, 'GLS'), (1, 'Inny', 9, null);
 
 -- Commission-refund requests of the account as the marketplace reports them; STAN Złożony, Uznany, Odrzucony, Anulowany.
 create table AUK_ALL_ZWROTY (ID_KONTA integer not null, ID_WNIOSKU_ALLEGRO integer not null, ID_AKTU_ZAKUPOWEGO varchar(30) not null,
@@ -137,7 +138,8 @@ declare ids integer[];
 begin
   if coalesce($2, 0) < 0 then raise exception 'Kwota wpłaty nie może być ujemna.'; end if;
   if coalesce($3, 0) < 0 then raise exception 'Koszt dostawy nie może być ujemny.'; end if;
-  update AUK_ALL_TRANSAKCJE t set KOSZT_DOSTAWY = coalesce($3, 0) where t.ID_TRANSAKCJI = $1;
+  update AUK_ALL_TRANSAKCJE t set WARTOSC_TRANSAKCJA = t.WARTOSC_TRANSAKCJA - t.KOSZT_DOSTAWY + coalesce($3, 0), KOSZT_DOSTAWY = coalesce($3, 0)
+    where t.ID_TRANSAKCJI = $1;
   select array_agg(t.ID) into ids from AUK_ALL_TRANSAKCJE t where t.ID_TRANSAKCJI = $1;
   if ids is null then raise exception 'Transakcja % nie istnieje.', $1; end if;
   perform AUK_UstawWplateReczna(i, coalesce($2, 0), $4) from unnest(ids) i;
@@ -266,7 +268,7 @@ begin
   returning ID_ZAMOWIENIA into z;
   insert into POZYCJA_ZAMOWIENIA (ID_ZAMOWIENIA, LP, ID_ARTYKULU, OPIS, JEDNOSTKA, ILOSC, CENA_BRUTTO, KOD_VAT)
   select z, row_number() over (order by p.ID, p.ID_POZYCJI), r.ID_ARTYKULU, p.TYTUL, coalesce(a.JEDNOSTKA_MAG, r.JEDNOSTKA),
-    p.ILOSC * coalesce(a.PRZELICZNIK_JEDNOSTKA_MAG, 1), round(p.CENA_R / coalesce(a.PRZELICZNIK_JEDNOSTKA_MAG, 1), 2), r.KOD_VAT
+    p.ILOSC, p.CENA_R, r.KOD_VAT
   from AUK_ALL_TRANSAKCJE_POZYCJA p left join AUK_ALL_AUKCJE a on a.ID = p.ID_AUKCJI
   join ARTYKUL r on r.ID_ARTYKULU = coalesce(p.ID_ARTYKULU, a.ID_ARTYKULU)
   where p.ID = any(ids) and not p.ANULOWANA;

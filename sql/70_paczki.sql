@@ -155,7 +155,7 @@ returns table (ID_PACZKI integer, NR_PACZKI varchar, KONTO varchar, ODBIORCA_IMI
   order by v.DATA_UTWORZENIA desc, v.ID_PACZKI desc $$;
 
 -- The tracking page at the carrier: of the parcel, else of the transaction's (AUK_ALL_TRANSAKCJE.ID_TRANSAKCJI or ID) parcel,
--- else of the shipment number recorded with the transaction when its operator is one of the carriers.
+-- else of the shipment number recorded with the transaction, at its operator's carrier.
 create function AUK_Func_PodajURLSledzenie(id_transakcji varchar, id_paczki integer) returns varchar language sql stable as $$
   select coalesce(
     (select przewoznicy.url_sledzenia(p.KOD_OPERATORA, p.NR_PACZKI) from AUK_PACZKA p where p.ID_PACZKI = $2 and p.NR_PACZKI <> ''),
@@ -163,7 +163,7 @@ create function AUK_Func_PodajURLSledzenie(id_transakcji varchar, id_paczki inte
        join AUK_PACZKA_POZYCJA i on i.ID_TRANSAKCJI = t.ID_TRANSAKCJI join AUK_PACZKA p on p.ID_PACZKI = i.ID_PACZKI and p.ID_KONTA = t.ID_KONTA
      where coalesce($2, 0) = 0 and (t.ID_TRANSAKCJI = $1 or t.ID::varchar = $1) and p.NR_PACZKI <> ''
      order by (p.NR_PACZKI = t.NR_PRZESYLKI) desc, p.ID_PACZKI desc limit 1),
-    (select przewoznicy.url_sledzenia(o.KOD, t.NR_PRZESYLKI) from AUK_ALL_TRANSAKCJE t join AUK_PACZKA_OPERATORZY o on o.NAZWA = t.NAZWA_OPERATORA
+    (select przewoznicy.url_sledzenia(o.KOD, t.NR_PRZESYLKI) from AUK_ALL_TRANSAKCJE t join AUK_ALL_OPERATORZY_PRZESYLKI o on o.NAZWA = t.NAZWA_OPERATORA
      where coalesce($2, 0) = 0 and (t.ID_TRANSAKCJI = $1 or t.ID::varchar = $1) and t.NR_PRZESYLKI <> '' limit 1), '') $$;
 
 -- Saves the courier pickup address of the account for the operator.
@@ -269,7 +269,7 @@ begin
     case when op = 'PACZKOMATY' then nullif(AUK_Func_PodajParametrKonf(ik, 'PaczkomatyPktNadania'), '') end,
     case when c.ODBIOR_W_PUNKCIE = 1 then (select m.KOD from AUK_PACZKOMATY m where m.KOD_OPERATORA = op
       and strpos(upper(coalesce(t.WIADOMOSC, '')), upper(m.KOD) collate "C") > 0 order by length(m.KOD) desc limit 1) end,
-    coalesce((select sum(g.WARTOSC_TRANSAKCJA + g.KOSZT_DOSTAWY) from AUK_ALL_TRANSAKCJE g where g.FORMA_PLATNOSCI = 'Pobranie'
+    coalesce((select sum(g.WARTOSC_TRANSAKCJA) from AUK_ALL_TRANSAKCJE g where g.FORMA_PLATNOSCI = 'Pobranie'
       and (g.ID = t.ID or (t.ZGRUPOWANA and g.ID_KONTA = t.ID_KONTA and g.GUID_GRUPY = t.GUID_GRUPY))), 0),
     t.ID_KONTRAHENTA, 'Transakcja ' || t.ID_TRANSAKCJI,
     coalesce(nullif(case op when 'APACZKA' then AUK_Func_PodajParametrKonf(ik, 'aPaczkaDomRozmiar')

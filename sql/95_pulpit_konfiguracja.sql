@@ -19,7 +19,7 @@ returns table (AUKCJE_DO_WYSTAWIENIA integer, AUKCJE_TRWAJACE integer, AUKCJE_ZA
           count(*) filter (where x.KOD_STATUSU in ('Z', 'Y') and x.DATA_ZAKONCZENIA >= o.od and x.DATA_ZAKONCZENIA < o.do_) as z
         from o, AUK_ALL_AUKCJE x where x.ID_KONTA = $3),
   t as (select count(*) as w,
-          count(*) filter (where x.WPLATA_PAYU + coalesce(x.WPLATA_RECZNA, 0) < x.WARTOSC_TRANSAKCJA + x.KOSZT_DOSTAWY
+          count(*) filter (where x.WPLATA_PAYU + coalesce(x.WPLATA_RECZNA, 0) < x.WARTOSC_TRANSAKCJA
                              and x.FORMA_PLATNOSCI is distinct from 'Pobranie') as n,
           count(*) filter (where x.NUMER_ZAM_MAG = '') as b
         from o, AUK_ALL_TRANSAKCJE x where x.ID_KONTA = $3 and not x.ANULOWANA and not x.NIEUDANA

@@ -550,6 +550,25 @@ namespace PeldaLor.Tests
             });
             Assert.Contains(komunikaty, k => k.Contains("Aukcja została oznaczona jako zaimportowana - nie można pobrać jej szczegółów."));
             Assert.Contains(komunikaty, k => k.Contains("została zaimportowana bez szczegółów - nie można jej powielić."));
+            // auctions brought in by a synchronisation are not marked: details fetched, costs checked, duplicated and relisted
+            int s = Pomoc.DodajKonto();
+            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), s);
+            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", s);
+            try
+            {
+                Assert.Empty(Pomoc.Komunikaty(() =>
+                {
+                    Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
+                    int kubek = Convert.ToInt32(Wartosc("select id from dbo.AUK_ALL_AUKCJE where id_konta = @p0 and numer_aukcji = '7100000001'", s));
+                    int dzbanek = Convert.ToInt32(Wartosc("select id from dbo.AUK_ALL_AUKCJE where id_konta = @p0 and numer_aukcji = '7100000005'", s));
+                    Assert.True(ProcedurySkladowane.PobierzSzczegolyAukcji(kubek));
+                    Assert.Equal("Tak", ProcedurySkladowane.SprawdzKosztyWystawienia(kubek).Rows[0]["StandardAllegro"]);
+                    Wartosc("update dbo.AUK_ALL_AUKCJE set id_artykulu = 1 where id = @p0", kubek);
+                    Assert.True(ProcedurySkladowane.PowielAukcje(kubek, 1) > kubek);
+                    Assert.True(ProcedurySkladowane.WystawAukcjePonownie(dzbanek) > dzbanek);
+                }));
+            }
+            finally { Globalne.IdKonfiguracji = konto; }
         }
 
         [Fact]

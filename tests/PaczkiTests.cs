@@ -490,6 +490,12 @@ namespace PeldaLor.Tests
             Assert.Equal("http://127.0.0.1/sledzenie/paczkomaty?nr=" + nr, ProcedurySkladowane.FuncPodajURLSledzeniePrzesylek("", paczka));
             Assert.Equal("http://127.0.0.1/sledzenie/paczkomaty?nr=" + nr, ProcedurySkladowane.FuncPodajURLSledzeniePrzesylek("3100005", 0));
             Assert.Equal("", ProcedurySkladowane.FuncPodajURLSledzeniePrzesylek("", Paczka(konto, "3100002")));
+            // a number recorded with the transaction (T7): the tracking page of each carrier the shipment dialog offers
+            foreach (var op in ProcedurySkladowane.PobierzOperatorowPrzesylki(1).Rows.Cast<System.Data.DataRow>().Select(r => r["NAZWA"].ToString()).Where(o => o != "Inny"))
+            {
+                var t = Pomoc.Skalar("update AUK_ALL_TRANSAKCJE set NAZWA_OPERATORA = @p1, NR_PRZESYLKI = 'X123' where ID_KONTA = @p0 and ID_TRANSAKCJI = '3100003' returning ID", konto, op);
+                Assert.EndsWith("?nr=X123", ProcedurySkladowane.FuncPodajURLSledzeniePrzesylek(t.ToString(), 0));
+            }
             Zamknij(m);
         }
 

@@ -160,7 +160,7 @@ namespace PeldaLor.Tests
                 Assert.Equal(new object[] { "faktura.pdf" }, Pole<ListBoxControl>(s, "listZalaczniki").Items.Cast<object>());
                 gv.FocusedRowHandle = Wiersz(gv, "Temat", "Pytanie " + znak);
                 m.poczta1.OdswiezSzcszegoly();
-                Assert.Equal(("\"Jan Kowalski\" <jan.kowalski@example.com>", "Kiedy wyślecie paczkę?"), (s.EmailOd, s.Tresc.Trim()));
+                Assert.Equal(("jan.kowalski@example.com", "Kiedy wyślecie paczkę?"), (s.EmailOd, s.Tresc.Trim()));
                 Assert.Empty(Pole<ListBoxControl>(s, "listZalaczniki").Items);
 
                 // the same message waiting again is not fetched twice (the server's unique id)
@@ -256,7 +256,7 @@ namespace PeldaLor.Tests
         public void E6_odpowiedz_na_odebrana_wiadomosc()
         {
             Konto();
-            string temat = Email(1, 1, "Pytanie o termin", "\"Jan Kowalski\" <jan.kowalski@example.com>", "Kiedy wysyłka?");
+            string temat = Email(1, 1, "Pytanie o termin", tresc: "Kiedy wysyłka?");
             var m = Zakladka();
             using (m.FindForm())
             {
@@ -265,13 +265,14 @@ namespace PeldaLor.Tests
                 m.poczta1.OdswiezSzcszegoly();
                 Assert.Empty(Okna(() => Wywolaj(m, "barButtonItemOdp_ItemClick"), ("OknoWysylki", f =>
                 {
-                    Assert.Equal(("\"Jan Kowalski\" <jan.kowalski@example.com>", "Re: " + temat, "Kiedy wysyłka?"),
+                    Assert.Equal(("jan.kowalski@example.com", "Re: " + temat, "Kiedy wysyłka?"),
                         (Pole<TextBox>(f, "txtDo").Text, Pole<TextBox>(f, "txtTemat").Text, Pole<TextBox>(f, "txtTresc").Text));
                     Pole<TextBox>(f, "txtTresc").Text = "Jutro. " + Pole<TextBox>(f, "txtTresc").Text;
                     Pole<Button>(f, "btnWyslij").PerformClick();
                 })));
                 var w = Wyslana("Re: " + temat);
                 Assert.Equal(("jan.kowalski@example.com", "Jutro. Kiedy wysyłka?"), (w.To.Mailboxes.Single().Address, w.TextBody.Trim()));
+                Assert.Equal(1, Convert.ToInt32(Skalar("select ID_KONTRAHENTA from ZD_EMAIL where ID_FOLDERU = 2 and TEMAT = @p0", "Re: " + temat)));
                 Pole<XtraTabControl>(m, "xtraTabControl5").SelectedTabPageIndex = 1;
                 Assert.True(Wiersz(m.poczta2.gvPoczta, "Temat", "Re: " + temat) >= 0);
             }

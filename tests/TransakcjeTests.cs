@@ -123,6 +123,9 @@ namespace PeldaLor.Tests
             Assert.All(new[] { "3100001", "3100002", "3100003", "3100005" }, nr => Assert.True(Wiersz(gv, "ID_TRANSAKCJI", nr) >= 0));
             Pole<ComboBoxEdit>(m.transakcje1, "cmbFiltrZaplacone").Text = "Nie";
             Assert.Equal(new[] { false, true, false, true }, new[] { "3100001", "3100002", "3100003", "3100005" }.Select(nr => Wiersz(gv, "ID_TRANSAKCJI", nr) >= 0));
+            // paid by PayU with the delivery: in full
+            Pole<ComboBoxEdit>(m.transakcje1, "cmbFiltrZaplacone").Text = "Całkowicie";
+            Assert.Equal(new[] { true, false, true, false }, new[] { "3100001", "3100002", "3100003", "3100005" }.Select(nr => Wiersz(gv, "ID_TRANSAKCJI", nr) >= 0));
             Assert.Contains("W realizacji", ((DataTable)Pole<LookUpEdit>(m.transakcje1, "lookupEditStatusy").Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["OPIS_STATUSU"].ToString()).Aggregate((a, b) => a + b));
             m.FindForm().Close();
         }
@@ -167,7 +170,7 @@ namespace PeldaLor.Tests
             Fokus(m, "3100005");
             var pytania = Pomoc.Komunikaty(() => Wywolaj(m, "bBtnZarejestrujWplate_ItemClick"));
             Assert.Contains(pytania, p => p.Contains("w kwocie wartości transakcji"));
-            Assert.Equal(44.97m, Wartosc(m, "3100005", "WPLATA_RECZNA"));
+            Assert.Equal(44.97m + 10.99m, Wartosc(m, "3100005", "WPLATA_RECZNA"));
             Pole<ComboBoxEdit>(m.transakcje1, "cmbFiltrZaplacone").Text = "Całkowicie";
             Assert.True(Wiersz(m.transakcje1.gvTransakcje, "ID_TRANSAKCJI", "3100005") >= 0);
             Fokus(m, "3100005");
@@ -181,7 +184,9 @@ namespace PeldaLor.Tests
         public void T5_zamowienie_w_magazynie_z_pozycjami_i_numer_przy_transakcji()
         {
             int konto = Konto();
-            Skalar("update AUK_ALL_AUKCJE set ID_ARTYKULU = case NUMER_AUKCJI when '7100000001' then 1 else 2 end where ID_KONTA = @p0 and NUMER_AUKCJI in ('7100000001', '7100000002')", konto);
+            // the mugs are sold in sets of 6 (the unit chosen in JednostkiMag when the article is linked)
+            Skalar("update AUK_ALL_AUKCJE set ID_ARTYKULU = case NUMER_AUKCJI when '7100000001' then 1 else 2 end, JEDNOSTKA_MAG = case NUMER_AUKCJI when '7100000001' then 'kpl.' end, " +
+                "PRZELICZNIK_JEDNOSTKA_MAG = case NUMER_AUKCJI when '7100000001' then 6 else 1 end where ID_KONTA = @p0 and NUMER_AUKCJI in ('7100000001', '7100000002')", konto);
             var m = Zakladka();
             Fokus(m, "3100001");
             var komunikaty = Pomoc.Komunikaty(() => Wywolaj(m, "bBtnPrzeslijDoWFMag_ItemClick"));
@@ -190,7 +195,8 @@ namespace PeldaLor.Tests
             Assert.StartsWith("ZO ", numer);
             Assert.Equal("N", Wartosc(m, "3100001", "STATUS_ZAM"));
             int zam = Convert.ToInt32(Skalar("select ID_ZAMOWIENIA from ZAMOWIENIE where NUMER = @p0", numer));
-            Assert.Equal("1:2.0000|2:1.0000|:1.0000", Skalar("select string_agg(coalesce(ID_ARTYKULU::text, '') || ':' || ILOSC, '|' order by LP) from POZYCJA_ZAMOWIENIA where ID_ZAMOWIENIA = @p0", zam));
+            Assert.Equal("1:kpl. 2.0000 × 19.99|2:szt. 1.0000 × 14.99|:usł. 1.0000 × 11.99", Skalar("select string_agg(coalesce(ID_ARTYKULU::text, '') || ':' || JEDNOSTKA || ' ' || ILOSC || ' × ' || CENA_BRUTTO, '|' order by LP) from POZYCJA_ZAMOWIENIA where ID_ZAMOWIENIA = @p0", zam));
+            Assert.Equal(Wartosc(m, "3100001", "WARTOSC_TRANSAKCJA"), Convert.ToDecimal(Skalar("select sum(ILOSC * CENA_BRUTTO) from POZYCJA_ZAMOWIENIA where ID_ZAMOWIENIA = @p0", zam)));
             Assert.Equal("Jan Kowalski", Skalar("select k.NAZWA from ZAMOWIENIE z join KONTRAHENT k on k.ID_KONTRAHENTA = z.ID_KONTRAHENTA where z.ID_ZAMOWIENIA = @p0", zam));
             m.FindForm().Close();
         }

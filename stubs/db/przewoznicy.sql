@@ -3,7 +3,8 @@
 -- for one remote call that the program's parcel procedures (sql/70_paczki.sql) make in its place, signed with the
 -- sender's account at the carrier (login, password, API key). The carrier numbers each parcel it is sent, moves its
 -- status on (przesun: the courier collects it, then delivers it), makes labels and pickup protocols as small PDF files
--- from the parcel's data, takes courier orders and gives its list of pickup points.
+-- from the parcel's data, takes courier orders and gives its list of pickup points. The other carriers a shipment can be
+-- recorded with (Poczta Polska, DPD, DHL, UPS, GLS) only have their tracking pages here.
 
 create schema przewoznicy;
 
@@ -217,4 +218,7 @@ create function przewoznicy.przesun(nr varchar) returns varchar language sql as 
   where p.nr = $1 and p.status in ('created', 'prepared', 'sent') returning p.status $$;
 
 insert into przewoznicy.operatorzy values ('PACZKOMATY', 'Paczkomaty InPost', '62', 'http://127.0.0.1/sledzenie/paczkomaty?nr='),
-  ('APACZKA', 'aPaczka.pl', 'AP', 'http://127.0.0.1/sledzenie/apaczka?nr='), ('RUCH', 'Paczka w RUCHu', 'RU', 'http://127.0.0.1/sledzenie/ruch?nr=');
+  ('APACZKA', 'aPaczka.pl', 'AP', 'http://127.0.0.1/sledzenie/apaczka?nr='), ('RUCH', 'Paczka w RUCHu', 'RU', 'http://127.0.0.1/sledzenie/ruch?nr='),
+  ('POCZTA', 'Poczta Polska', '', 'http://127.0.0.1/sledzenie/poczta?nr='), ('DPD', 'DPD', '', 'http://127.0.0.1/sledzenie/dpd?nr='),
+  ('DHL', 'DHL', '', 'http://127.0.0.1/sledzenie/dhl?nr='), ('UPS', 'UPS', '', 'http://127.0.0.1/sledzenie/ups?nr='),
+  ('GLS', 'GLS', '', 'http://127.0.0.1/sledzenie/gls?nr=');

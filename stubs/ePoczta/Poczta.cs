@@ -91,7 +91,8 @@ namespace PELSANIA.RALSAVEL.DMS.Library
         {
             MimeMessage m = Wczytaj(dane);
             DataTable dt = Wykonaj(polaczenie, "ZD_sp_Zapisz_Email", ("id_konfiguracji", konto["id"]), ("id_folderu", folder),
-                ("id_programu", idProgramu), ("id_uzytkownika", idUzytkownika), ("id_firmy", idFirmy), ("email_od", m.From.ToString()),
+                ("id_programu", idProgramu), ("id_uzytkownika", idUzytkownika), ("id_firmy", idFirmy),
+                ("email_od", m.From.Mailboxes.FirstOrDefault()?.Address ?? ""),
                 ("email_do", m.To.ToString()), ("email_dw", m.Cc.ToString()), ("email_udw", m.Bcc.ToString()),
                 ("data", m.Date == DateTimeOffset.MinValue ? DateTime.Now : m.Date.LocalDateTime), ("temat", m.Subject ?? ""),
                 ("priorytet", Priorytet(m)), ("liczba_zalacznikow", m.Attachments.Count()), ("email_messageid", m.MessageId),
