@@ -65,8 +65,9 @@ namespace PeldaLor.Tests
             ProcedurySkladowane.UstawKonfiguracjeDomyslna(id);
             ProcedurySkladowane.InitSynchroUstawStatus(1);
             ProcedurySkladowane.RejestrujKonto(1);
+            int dzis = Convert.ToInt32(Skalar("insert into AUK_ALL_AUKCJE (ID_KONTA, TYTUL, DATA_WYSTAWIENIA) values (@p0, 'Wystawiona dziś', now()) returning ID", id));
             MainForm m = null;
-            var (od, doDnia, indeks) = (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat);
+            var (od, doDnia, indeks, nazwa) = (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat, Globalne.ZakresDat);
             // the modules' own messages (timers included) are answered throughout
             var komunikaty = Komunikaty(() =>
             {
@@ -87,8 +88,11 @@ namespace PeldaLor.Tests
                 }
 
                 var zakres = Pole<ComboBoxEdit>(m, "comboBoxZakresDat");
+                var aukcje = Pole<Kontrolki.MainAukcje>(m, "mainAukcje1");
+                bool naAukcjach() { aukcje.MainWczytajAukcje(); return aukcje.aukcje1.gvAukcje.LocateByValue("id", dzis) >= 0; }
                 Wybierz(zakres, "Ostatnie 3 miesiące");
                 Assert.Equal(DateTime.Now.AddMonths(-3).Date, Globalne.DataOd.Date);
+                Assert.True(naAukcjach());
                 Assert.NotNull(Okno<FiltrCzasowy>(() => Wybierz(zakres, "Dowolny zakres"), f =>
                 {
                     Pole<RadioGroup>(f, "rgZakres").EditValue = "Poprzedni miesiąc";
@@ -97,11 +101,12 @@ namespace PeldaLor.Tests
                 var miesiac = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 Assert.Equal((miesiac.AddMonths(-1), miesiac.AddDays(-1)), (Globalne.DataOd, Globalne.DataDo));
                 Assert.Equal("Dowolny zakres", zakres.SelectedItem);
+                Assert.False(naAukcjach());   // listed after the range's end, as Pulpit and Transakcje leave it out
 
                 m.Close();
                 m.Dispose();
             });
-            (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat) = (od, doDnia, indeks);   // the range the other tests read
+            (Globalne.DataOd, Globalne.DataDo, Globalne.WybranyIndexZakresuDat, Globalne.ZakresDat) = (od, doDnia, indeks, nazwa);   // the range the other tests read
             Assert.Contains(komunikaty, k => k.Contains("Czy zakończyć działanie programu?"));
             Assert.Equal(DBNull.Value, Skalar("select NAZWA_HOSTA from AUK_UZYTKOWNIK where ID_UZYTKOWNIKA = @p0", 1));
         }

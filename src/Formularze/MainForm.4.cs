@@ -55,9 +55,10 @@ namespace PeldaLor.Formularze
                     break;
             }
 
-            // ShowDialog is modal, so the index and tooltip are set only after a custom range
+            // ShowDialog is modal, so the range, index and tooltip are set only after a custom range
             // dialog has closed.
             Globalne.WybranyIndexZakresuDat = comboBoxZakresDat.SelectedIndex;
+            Globalne.ZakresDat = comboBoxZakresDat.SelectedItem.ToString();
             comboBoxZakresDat.ToolTip = "Dane za okres:" + Globalne.DataOd + " - " + Globalne.DataDo;
 
             // Only the open section reloads with the new range; sections with an empty case keep
