@@ -189,7 +189,7 @@ namespace PeldaLor.Tests
                     ((DevExpress.XtraEditors.RadioGroup)d.listaKontrolekCechTowaru.Single(k => k.nazwaKontrolki == "Stan").kontrolka).EditValue = "1";
                     Dalej(d); Dalej(d);
                     Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Kubek z kreatora";
-                    Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz").EditValue = 24.5m;
+                    Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz").Text = "19,99";
                     Dalej(d); Dalej(d); Dalej(d);
                     var galeria = Pole<DevExpress.XtraTab.XtraTabPage>(d, "xtraTabPage_galeriaWidok1");
                     foreach (var c in new[] { "ZaznaczDuze1", "ZaznaczDuze2", "MiniaturaDuze2" }) ((DevExpress.XtraEditors.CheckEdit)galeria.Controls[c]).Checked = true;
@@ -199,11 +199,13 @@ namespace PeldaLor.Tests
             Assert.Empty(komunikaty);
             Assert.NotNull(id);
             Assert.Contains(id.Value, Lista(m));
-            Assert.Equal("Kubek z kreatora|D|24.50|111|1", Wartosc("select tytul || '|' || kod_statusu || '|' || cena_kt || '|' || id_kategorii || '|' || id_artykulu from dbo.AUK_ALL_AUKCJE where id = @p0", id));
+            Assert.Equal("Kubek z kreatora|D|19.99|111|1", Wartosc("select tytul || '|' || kod_statusu || '|' || cena_kt || '|' || id_kategorii || '|' || id_artykulu from dbo.AUK_ALL_AUKCJE where id = @p0", id));
             var zdjecia = ProcedurySkladowane.PobierzZdjecia(1).Rows;
             Assert.Equal(zdjecia[1]["ID_BLOBA"] + "|" + zdjecia[0]["ID_BLOBA"], Wartosc("select string_agg(fid_wartosc, '|' order by fid_numer) from dbo.AUK_ALL_AUKCJE_POLA where id_aukcji = @p0 and fid_numer between 16 and 23", id));
             Assert.Equal(4, Convert.ToInt32(Wartosc("select count(*) from dbo.AUK_ALL_AUKCJE_DOSTAWA where id_aukcji = @p0 and pierwsza_sztuka is not null", id)));
             Assert.Equal("1", ProcedurySkladowane.ZwrocWartoscDanegoPolaAukcji(id, 1001));
+            Assert.True(ProcedurySkladowane.WystawAukcje(konto, id.Value));
+            Assert.Equal(19.99m, Convert.ToDecimal(Oferta(id.Value, "cena_kt")));
         }
 
         [Fact]

@@ -243,6 +243,7 @@ namespace PeldaLor.Tests
                     Globalne.iIdWybranegoArtykulu = 1;
                     Globalne.strPrzypisanyArtykul = "Kubek ceramiczny biały 300 ml";
                     Wywolaj(f, "przypiszArtykul_FormClosed", wybor, new FormClosedEventArgs(CloseReason.UserClosing));
+                    Pole<TextEdit>(f, "txtKwotaPobrania").Text = "49,99";
                     Klik(f, "sbtnZapisz");
                 }),
                 W<WyborAdresata>(w => { Wybierz(Pole<GridView>(w, "gvListaAdresatow"), "LOGIN_ALLEGRO", "anna_n"); Klik(w, "simpleButton_Wybor"); }),
@@ -254,7 +255,7 @@ namespace PeldaLor.Tests
             Assert.Equal("Anna", Wiersz(m, paczka, "ODBIORCA_IMIE"));
             Assert.Equal("KRA05N", Wiersz(m, paczka, "KOD_PUNKTU_ODBIORU"));
             Assert.Equal("Kraków", Wiersz(m, paczka, "ODBIORCA_MIEJSCOWOSC"));
-            Assert.Equal("Polska", Pomoc.Skalar("select odbiorca_kraj from auk_paczka where id_paczki = @p0", paczka));
+            Assert.Equal("Polska|49.99", Pomoc.Skalar("select odbiorca_kraj || '|' || kwota_pobrania from auk_paczka where id_paczki = @p0", paczka));
             Fokus(m, paczka);
             Zakladka(m, "xTabPagePozycje");
             Assert.Equal(new[] { "Kubek ceramiczny biały 300 ml" }, Kolumna(m.paczki1.gvDetPozycje, "NAZWA"));
