@@ -34,6 +34,8 @@ namespace PeldaLor.Tests
                     Pole<ComboBoxEdit>(k, "cmbAutoZamowienie").SelectedItem = "Opłacone PayU";
                     Pole<SpinEdit>(k, "spinEditTimeout").Value = 200;
                     Pole<LookUpEdit>(k, "lookupaPaczkaDomKurier").EditValue = 4;
+                    Pole<ComboBoxEdit>(k, "cmbKosztyDlaTransakcjiWGrupie").SelectedItem = "Własne";
+                    Pole<TextEdit>(k, "txtKosztyDlaTransakcjiWGrupieWartosc").Text = "-7,50";   // as a Polish user types it (the sign is dropped)
                     Pole<SimpleButton>(k, "sbtnZapisz").PerformClick();
                     Assert.False(k.bAnuluj);
                 }
@@ -42,11 +44,13 @@ namespace PeldaLor.Tests
                     k.Show();
                     odczytane = new object[] { Pole<TextEdit>(k, "txtLokalizacja").Text, Pole<CheckEdit>(k, "chkPozytywZaPozytyw").Checked,
                         Pole<ComboBoxEdit>(k, "cmbAutoZamowienie").Text, Pole<SpinEdit>(k, "spinEditTimeout").Value,
-                        Pole<LookUpEdit>(k, "lookupaPaczkaDomKurier").EditValue, Pole<CheckEdit>(k, "chkPolaFormularzaOnline").Checked };
+                        Pole<LookUpEdit>(k, "lookupaPaczkaDomKurier").EditValue, Pole<CheckEdit>(k, "chkPolaFormularzaOnline").Checked,
+                        Pole<TextEdit>(k, "txtKosztyDlaTransakcjiWGrupieWartosc").Text };
+                    Pole<SimpleButton>(k, "sbtnZapisz").PerformClick();   // saved again as read
                 }
             }));
-            Assert.Equal(new[] { "Kraków", "1", "Opłacone PayU", "200", "4", "0", "0" }, kody.Select(kod => Ustawienie(id, kod)));
-            Assert.Equal(new object[] { "Kraków", true, "Opłacone PayU", 200m, 4, false }, odczytane);
+            Assert.Equal(new[] { "Kraków", "1", "Opłacone PayU", "200", "4", "0", "7.50" }, kody.Select(kod => Ustawienie(id, kod)));
+            Assert.Equal(new object[] { "Kraków", true, "Opłacone PayU", 200m, 4, false, "7,50" }, odczytane);
         }
     }
 }

@@ -325,8 +325,10 @@ namespace DevExpress.XtraEditors
         protected TextBox Box => inner as TextBox;
         protected virtual object ParseText(string text)
         {
+            // a number in the user's format, or one kept as text in the database ("7.50")
             if (Properties.Mask.MaskType == MaskType.Numeric)
-                return decimal.TryParse(text.Replace(" ", ""), out var d) ? (object)d : null;
+                return decimal.TryParse(text.Replace(" ", ""), out var d)
+                    || decimal.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d) ? (object)d : null;
             return text;
         }
         protected override void ShowValue(object value)
@@ -339,7 +341,8 @@ namespace DevExpress.XtraEditors
             var text = value == null || value is DBNull ? "" : inner.Focused ? value.ToString() : Properties.DisplayFormat.Format(value);
             if (Box.Text != text) { syncing = true; try { Box.Text = text; } finally { syncing = false; } }
         }
-        public override string Text { get => Box != null ? Box.Text : base.Text; set { if (Box != null) Box.Text = value ?? ""; else base.Text = value; } }
+        // text set in code: a numeric mask shows the number it holds in its format
+        public override string Text { get => Box != null ? Box.Text : base.Text; set { if (Box == null) base.Text = value; else { Box.Text = value ?? ""; if (Properties.Mask.MaskType == MaskType.Numeric) ShowValue(EditValue); } } }
         public override void SelectAll() => Box?.SelectAll();
         public void DeselectAll() { if (Box != null) Box.SelectionLength = 0; }
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
