@@ -239,6 +239,7 @@ namespace PeldaLor.Tests
                     Klik(f, "sbtnWybierzKraj");
                     Klik(f, "sbtnWyborPunktuOdbioru");
                     Klik(f, "sbtnDodaj");
+                    Pole<TextEdit>(f, "txtKwotaPobrania").Text = "49,99";
                     Klik(f, "sbtnZapisz");
                 }),
                 W<WyborAdresata>(w => { Wybierz(Pole<GridView>(w, "gvListaAdresatow"), "LOGIN_ALLEGRO", "anna_n"); Klik(w, "simpleButton_Wybor"); }),
@@ -251,7 +252,7 @@ namespace PeldaLor.Tests
             Assert.Equal("Anna", Wiersz(m, paczka, "ODBIORCA_IMIE"));
             Assert.Equal("KRA05N", Wiersz(m, paczka, "KOD_PUNKTU_ODBIORU"));
             Assert.Equal("Kraków", Wiersz(m, paczka, "ODBIORCA_MIEJSCOWOSC"));
-            Assert.Equal("Polska", Pomoc.Skalar("select odbiorca_kraj from auk_paczka where id_paczki = @p0", paczka));
+            Assert.Equal("Polska|49.99", Pomoc.Skalar("select odbiorca_kraj || '|' || kwota_pobrania from auk_paczka where id_paczki = @p0", paczka));
             Fokus(m, paczka);
             Zakladka(m, "xTabPagePozycje");
             Assert.Equal(new[] { "Kubek ceramiczny biały 300 ml" }, Kolumna(m.paczki1.gvDetPozycje, "NAZWA"));
