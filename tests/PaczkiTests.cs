@@ -86,19 +86,6 @@ namespace PeldaLor.Tests
             return Convert.ToString(gv.GetRowCellValue(gv.LocateByValue("ID_PACZKI", paczka), pole));
         }
 
-        static object Wywolaj(object o, string metoda, params object[] a) =>
-            o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, a);
-
-        static T Pole<T>(object o, string nazwa)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, nazwa);
-        }
-
         static void Wybierz(GridView gv, string pole, object wartosc)
         {
             gv.FocusedRowHandle = gv.LocateByValue(pole, wartosc);

@@ -79,11 +79,11 @@ namespace PeldaLor.Tests
                 typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Pole<DataGridView>(gv.GridControl, "Table"), new object[] { e });
         }
 
-        /// <summary>Calls a method of a form or control by name, as its menu item or button does (the event arguments null).</summary>
-        public static void Wywolaj(object o, string metoda, params object[] args)
+        /// <summary>Calls a method of a form or control by name, as its menu item or button does (the event arguments null); its result.</summary>
+        public static object Wywolaj(object o, string metoda, params object[] args)
         {
             var mi = o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            mi.Invoke(o, args.Length > 0 ? args : new object[mi.GetParameters().Length]);
+            return mi.Invoke(o, args.Length > 0 ? args : new object[mi.GetParameters().Length]);
         }
 
         public static object Skalar(string sql, params object[] wartosci)

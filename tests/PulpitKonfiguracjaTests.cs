@@ -35,9 +35,6 @@ namespace PeldaLor.Tests
             return id;
         }
 
-        static object Wywolaj(object o, string metoda, params object[] a) =>
-            o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, a);
-
 
         /// <summary>Brings the control's page forward in the form's backstage view and tabs, as a user does before using it.</summary>
         static T Pokaz<T>(Form f, string pole) where T : Control

@@ -11,6 +11,7 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using PeldaLor.Kontrolki;
 using Xunit;
+using static PeldaLor.Tests.Pomoc;
 
 namespace PeldaLor.Tests
 {
@@ -33,12 +34,6 @@ namespace PeldaLor.Tests
         }
 
         static long Ile(string sql, params object[] w) => Convert.ToInt64(Pomoc.Skalar(sql, w));
-
-        static object Wywolaj(object o, string metoda, params object[] a) =>
-            o.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, a);
-
-        static T Pole<T>(object o, string nazwa) =>
-            (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
 
         static void Czekaj(Func<bool> warunek)
         {

@@ -13,6 +13,7 @@ using PeldaLor.Formularze;
 using PeldaLor.Klasy;
 using PeldaLor.Kontrolki;
 using Xunit;
+using static PeldaLor.Tests.Pomoc;
 
 namespace PeldaLor.Tests
 {
@@ -22,9 +23,6 @@ namespace PeldaLor.Tests
     {
         public TowaryTests() => DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
 
-        const BindingFlags Wszystkie = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        static T Pole<T>(object o, string nazwa, Type typ = null) => (T)(typ ?? o.GetType()).GetField(nazwa, Wszystkie).GetValue(o);
-        static object Wywolaj(object o, string metoda, params object[] a) => o.GetType().GetMethod(metoda, Wszystkie).Invoke(o, a);
         static long Ile(string sql, params object[] w) => Convert.ToInt64(Pomoc.Skalar(sql, w));
         static List<string> Kolumna(GridView gv, string pole) => Enumerable.Range(0, gv.DataRowCount).Select(i => Convert.ToString(gv.GetRowCellValue(i, pole))).ToList();
         static byte[] Zdjecie() => (byte[])ProcedurySkladowane.PobierzZdjecia(1).Rows[0]["ZDJECIE"];
@@ -126,7 +124,7 @@ namespace PeldaLor.Tests
                 Assert.Equal(string.Format("{0:0.00}", 10.46m), sz.CenaZakupuBrutto);
                 Assert.Equal("Tak", sz.Wystawiony);
                 Assert.Equal(new[] { "Detaliczna", "Hurtowa" }, ((DataTable)sz.gridCeny.DataSource).Select().Select(r => r["NAZWA"].ToString()));
-                Assert.Equal(2, Pole<System.Collections.IList>(sz, "zdjecia", typeof(PanelSzczegolow)).Count);
+                Assert.Equal(2, Pole<System.Collections.IList>(sz, "zdjecia").Count);
                 Assert.Contains("Kubek ceramiczny biały 300 ml", Kolumna(t.gvDetAukcje, "tytul"));
                 Pole<XtraTabControl>(t, "xtraTabControl2").SelectedTabPage = Pole<XtraTabPage>(t, "xtraTabPage9");
                 Assert.Contains("kupujacy_jan", Kolumna(t.gvDetKlienci, "LOGIN_ALLEGRO"));

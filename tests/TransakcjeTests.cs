@@ -92,8 +92,6 @@ namespace PeldaLor.Tests
 
         static object Skalar(string sql, params object[] w) => Pomoc.Skalar(sql, w);
 
-        static T Pole<T>(object o, string nazwa) => (T)o.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         /// <summary>Runs start, which opens a dialog of type T; w works in it; the dialog is closed if it stays open. False when none opened.</summary>
         static bool WOknie<T>(Action start, Action<T> w) where T : Form
         {
