@@ -685,7 +685,7 @@ namespace PeldaLor.Formularze {
             // simpleButton_cenniki
             // 
             this.simpleButton_cenniki.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.simpleButton_cenniki.Location = new System.Drawing.Point(3596, 172);
+            this.simpleButton_cenniki.Location = new System.Drawing.Point(498, 172);
             this.simpleButton_cenniki.Name = "simpleButton_cenniki";
             this.simpleButton_cenniki.Size = new System.Drawing.Size(75, 23);
             this.simpleButton_cenniki.TabIndex = 73;
