@@ -62,7 +62,7 @@ namespace PeldaLor.Formularze
             this.labelCennik.Location = new System.Drawing.Point(11, 141);
             this.labelCennik.Name = "labelCennik";
             this.labelCennik.Size = new System.Drawing.Size(94, 13);
-            this.labelCennik.TabIndex = tytulIleZnakow;
+            this.labelCennik.TabIndex = 50;
             this.labelCennik.Text = "Cennik dostaw (zł)";
             this.labelControl19.Appearance.ForeColor = System.Drawing.Color.Red;
             this.labelControl19.Location = new System.Drawing.Point(125, 121);
