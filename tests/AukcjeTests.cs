@@ -184,6 +184,7 @@ namespace PeldaLor.Tests
             Konto();
             var m = Modul("xtraTabPage11");
             int? id = null;
+            bool cennikiNaStronie = false;
             var komunikaty = Okna(() => Siatka(m).DodajAukcje(), 0, (typeof(PrzypiszArtykul), f => WybierzArtykul(f, 1)),
                 (typeof(DodajAukcje), f =>
                 {
@@ -194,13 +195,17 @@ namespace PeldaLor.Tests
                     Dalej(d); Dalej(d);
                     Pole<DevExpress.XtraEditors.TextEdit>(d, "textEditNazwaAukcji").Text = "Kubek z kreatora";
                     Pole<DevExpress.XtraEditors.SpinEdit>(d, "spinEdit_cenaKupTeraz").Text = "19,99";
-                    Dalej(d); Dalej(d); Dalej(d);
+                    Dalej(d);
+                    var cenniki = Pole<DevExpress.XtraEditors.SimpleButton>(d, "simpleButton_cenniki");
+                    cennikiNaStronie = new System.Drawing.Rectangle(System.Drawing.Point.Empty, cenniki.Parent.ClientSize).Contains(cenniki.Bounds);
+                    Dalej(d); Dalej(d);
                     var galeria = Pole<DevExpress.XtraTab.XtraTabPage>(d, "xtraTabPage_galeriaWidok1");
                     foreach (var c in new[] { "ZaznaczDuze1", "ZaznaczDuze2", "MiniaturaDuze2" }) ((DevExpress.XtraEditors.CheckEdit)galeria.Controls[c]).Checked = true;
                     Pole<DevExpress.XtraEditors.SimpleButton>(d, "simpleButtonZapisz").PerformClick();
                     id = d.ID;
                 }));
             Assert.Empty(komunikaty);
+            Assert.True(cennikiNaStronie);   // the price-list button lies on the delivery page
             Assert.NotNull(id);
             Assert.Contains(id.Value, Lista(m));
             Assert.Equal("Kubek z kreatora|D|19.99|111|1", Wartosc("select tytul || '|' || kod_statusu || '|' || cena_kt || '|' || id_kategorii || '|' || id_artykulu from dbo.AUK_ALL_AUKCJE where id = @p0", id));

@@ -618,6 +618,8 @@ namespace DevExpress.XtraBars.Ribbon
             base.OnControlAdded(e);
             if (e.Control is BackstageViewClientControl c) { c.Dock = DockStyle.Fill; c.Visible = c.Tab != null && c.Tab == selected; if (c.Visible) c.BringToFront(); }
         }
+        /// <summary>Laid out only once there is room: a page squeezed to nothing while the form is built would lose its right-anchored controls.</summary>
+        protected override void OnLayout(LayoutEventArgs e) { if (ClientSize.Width > left.Width && ClientSize.Height > 0) base.OnLayout(e); }
         public void BeginInit() { }
         public void EndInit() { }
         public void Close() { }
