@@ -679,7 +679,7 @@ namespace PeldaLor.Formularze {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.lookUpEdit_cennikDostawy.Properties.NullText = "";
             this.lookUpEdit_cennikDostawy.Size = new System.Drawing.Size(426, 20);
-            this.lookUpEdit_cennikDostawy.TabIndex = tytulIleZnakow;
+            this.lookUpEdit_cennikDostawy.TabIndex = 50;
             this.lookUpEdit_cennikDostawy.EditValueChanged += new System.EventHandler(this.lookUpEdit_cennikDostawy_EditValueChanged);
             // 
             // simpleButton_cenniki

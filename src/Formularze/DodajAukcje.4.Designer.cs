@@ -399,7 +399,7 @@ namespace PeldaLor.Formularze
             this.labelControl20.Appearance.ForeColor = Color.FromArgb(102, 102, 102);
             this.labelControl20.Location = new System.Drawing.Point(917, 9);
             this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Size = new System.Drawing.Size(tytulIleZnakow, 13);
+            this.labelControl20.Size = new System.Drawing.Size(50, 13);
             this.labelControl20.TabIndex = 9;
             this.labelControl20.Text = "Ctrl + F10";
             // 

@@ -46,7 +46,7 @@ namespace PeldaLor.Formularze
               this.layoutControlItem18.Location = new System.Drawing.Point(0, 544);
               this.layoutControlItem18.Name = "layoutControlItem18";
               this.layoutControlItem18.Size = new System.Drawing.Size(294, 25);
-              this.layoutControlItem18.TextSize = new System.Drawing.Size(tytulIleZnakow, 20);
+              this.layoutControlItem18.TextSize = new System.Drawing.Size(50, 20);
               this.backstageViewTabItemPlatnosc.Caption = "Płatność i dostawa";
               this.backstageViewTabItemPlatnosc.CaptionHorizontalAlignment = DevExpress.Utils.Drawing.ItemHorizontalAlignment.Right;
               this.backstageViewTabItemPlatnosc.ContentControl = null;
