@@ -1,5 +1,5 @@
 -- Stand-in of the warehouse ERP host database: only the tables, columns and functions that the
--- program and its own database objects read. Written from the callers in src/ (sql-surface.md).
+-- program and its own database objects read. Written from the callers in src/.
 -- Loaded first, into schema dbo (search_path dbo, public).
 
 -- SQL Server compares text case-insensitively; columns holding codes and logins use this collation.
