@@ -24,8 +24,7 @@ namespace PeldaLor.Tests
             if (konto == 0 || Convert.ToInt32(Pomoc.Skalar("select count(*) from dbo.AUK_KONFIGURACJA where ID_KONFIGURACJI = @p0", konto)) == 0)
             {
                 konto = Pomoc.DodajKonto();
-                ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), konto);
-                ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", konto);
+                DodajHasloIKlucz(konto);
                 foreach (var blad in new[] { ProcedurySkladowane.InitPobierzKategorie(), ProcedurySkladowane.InitPobierzPolaFormularzy(),
                     ProcedurySkladowane.InitPobierzKraje(), ProcedurySkladowane.InitPobierzFormyDostawy() })
                     Assert.Equal("", blad);
@@ -509,8 +508,7 @@ namespace PeldaLor.Tests
         public void A21_A2_synchronizacja_pobiera_aukcje_z_transakcjami()
         {
             int k = Pomoc.DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), k);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", k);
+            DodajHasloIKlucz(k);
             Konto();
             Globalne.IdKonfiguracji = k;
             try
@@ -564,8 +562,7 @@ namespace PeldaLor.Tests
             Assert.Contains(komunikaty, k => k.Contains("została zaimportowana bez szczegółów - nie można jej powielić."));
             // auctions brought in by a synchronisation are not marked: details fetched, costs checked, duplicated and relisted
             int s = Pomoc.DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), s);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", s);
+            DodajHasloIKlucz(s);
             try
             {
                 Assert.Empty(Pomoc.Komunikaty(() =>

@@ -22,8 +22,7 @@ namespace PeldaLor.Tests
             int id = Convert.ToInt32(Pomoc.Skalar("select coalesce(min(p.ID_KONFIGURACJI), 0) from AUK_KONFIGURACJA_POZ p where p.KOD = 'klucz' and exists (select 1 from AUK_ALL_TRANSAKCJE t where t.ID_KONTA = p.ID_KONFIGURACJI) and exists (select 1 from AUK_KONFIGURACJA_POZ l where l.ID_KONFIGURACJI = p.ID_KONFIGURACJI and l.KOD = 'login' and l.WARTOSC = 'sprzedawca_testowy')"));
             if (id > 0) { Globalne.IdKonfiguracji = id; return; }
             id = Pomoc.DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            Pomoc.DodajHasloIKlucz(id);
             Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
         }
 

@@ -178,8 +178,7 @@ namespace PeldaLor.Tests
         static int Konto()
         {
             int id = DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             return id;
         }
 

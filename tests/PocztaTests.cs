@@ -282,8 +282,7 @@ namespace PeldaLor.Tests
         public void E2_wiadomosci_serwisu_pobrane_synchronizacja()
         {
             int id = Konto("WF-Aukcje");
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
             var m = Zakladka();
             using (m.FindForm())
@@ -381,8 +380,7 @@ namespace PeldaLor.Tests
         public void K8_email_do_kupujacego_z_transakcji_i_z_nieudanych()
         {
             int id = Konto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             Globalne.DataOd = DateTime.Now.AddDays(-30);
             Assert.True(ProcedurySkladowane.SynchronizujAukcje(1));
             var host = new Form { Width = 1200, Height = 800 };

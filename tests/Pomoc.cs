@@ -107,5 +107,12 @@ namespace PeldaLor.Tests
             Klasy.Globalne.IdKonfiguracji = id;
             return id;
         }
+
+        /// <summary>The account's password and WebAPI key at the marketplace stand-in, as the account dialog saves them.</summary>
+        public static void DodajHasloIKlucz(int konto, string haslo = "haslo123")
+        {
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", Klasy.ProcedurySkladowane.ZakodujHaslo(haslo), konto);
+            Klasy.ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", konto);
+        }
     }
 }

@@ -27,8 +27,7 @@ namespace PeldaLor.Tests
         static int Konto(string login = "sprzedawca_testowy")
         {
             int id = DodajKonto(login);
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             ProcedurySkladowane.DodajKonfiguracjePoz("email", "", "sklep@example.com", id);
             ProcedurySkladowane.IniciujParametryUzytkownika(id);
             Utils.PrzeladujKonfiguracjeDomyslna(id);

@@ -28,8 +28,7 @@ namespace PeldaLor.Tests
         static int Konto(string login = "sprzedawca_testowy", string haslo = "haslo123")
         {
             int id = Pomoc.DodajKonto(login);
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo(haslo), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id, haslo);
             return id;
         }
 

@@ -58,8 +58,7 @@ namespace PeldaLor.Tests
         static int KontoSprzedawcy()
         {
             int id = Pomoc.DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             return id;
         }
 

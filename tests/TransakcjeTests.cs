@@ -25,8 +25,7 @@ namespace PeldaLor.Tests
         static int Konto()
         {
             int id = Pomoc.DodajKonto();
-            ProcedurySkladowane.DodajKonfiguracjePoz("haslo", "", ProcedurySkladowane.ZakodujHaslo("haslo123"), id);
-            ProcedurySkladowane.DodajKonfiguracjePoz("klucz", "", "klucz-testowy-webapi", id);
+            DodajHasloIKlucz(id);
             Globalne.IdFirmy = 1;
             Globalne.DataOd = DateTime.Now.AddDays(-30);
             DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(Globalne.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
