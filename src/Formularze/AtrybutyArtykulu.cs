@@ -242,6 +242,10 @@ namespace PeldaLor.Formularze
                         {
                             imTemp.Save(ms, ImageFormat.Bmp);
                         }
+                        else if (ImageFormat.Tiff.Equals(imTemp.RawFormat))
+                        {
+                            imTemp.Save(ms, ImageFormat.Tiff);
+                        }
 
                         string guidZdj = Guid.NewGuid().ToString();
                         ProcedurySkladowane.ZapiszZdjecia((decimal)idArt, ms.ToArray(), guidZdj, Path.GetFileName(sciezkaZdj));
@@ -296,7 +300,7 @@ namespace PeldaLor.Formularze
 
         /// <summary>
         /// Builds a thumbnail for each database row whose ZDJECIE is not null. Null rows are
-        /// skipped but still advance i, so names and tags follow the row index.
+        /// skipped but still advance i, so names and thumbnail tags follow the row index.
         /// </summary>
         private void GenerujKontrolkiDoWyswietlaniaZdjecDodanych()
         {
@@ -399,7 +403,7 @@ namespace PeldaLor.Formularze
                             {
                                 CheckEdit zaznaczDuzeZdjecieChk = new CheckEdit();
                                 zaznaczDuzeZdjecieChk.Location = new System.Drawing.Point(checkx, checky);
-                                zaznaczDuzeZdjecieChk.Tag = i;
+                                zaznaczDuzeZdjecieChk.Tag = GuidZdjecList.Count - 1;
                                 zaznaczDuzeZdjecieChk.Name = "ZaznaczDuze" + (i + 1).ToString();
                                 zaznaczDuzeZdjecieChk.Text = "Usuń";
                                 xtraScrollableControl1.Controls.Add(zaznaczDuzeZdjecieChk);
@@ -452,8 +456,8 @@ namespace PeldaLor.Formularze
                 // error and closes the whole form.
                 using (FileStream fileStream = new FileStream(strFileName, FileMode.Open))
                 {
-                    // A failed scaled preview is ignored here. The next line assigns the image
-                    // from the stream in any case.
+                    // A failed scaled preview is ignored here. The full image is then copied from
+                    // the stream only if no preview was made.
                     try
                     {
                         using (Image imTemp = Image.FromStream(fileStream))
@@ -471,7 +475,14 @@ namespace PeldaLor.Formularze
                     catch
                     {
                     }
-                    duzeZdjecieKontrolka.Image = Image.FromStream(fileStream);
+                    if (duzeZdjecieKontrolka.Image == null)
+                    {
+                        fileStream.Position = 0;
+                        using (Image imPelne = Image.FromStream(fileStream))
+                        {
+                            duzeZdjecieKontrolka.Image = new Bitmap(imPelne);
+                        }
+                    }
 
                     duzeZdjecieKontrolka.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch;
                     duzeZdjecieKontrolka.Properties.ShowMenu = false; 
@@ -481,7 +492,7 @@ namespace PeldaLor.Formularze
                     ((System.ComponentModel.ISupportInitialize)(duzeZdjecieKontrolka.Properties)).EndInit();
                     CheckEdit zaznaczDuzeZdjecieChk = new CheckEdit();
                     zaznaczDuzeZdjecieChk.Location = new System.Drawing.Point(checkx, checky);
-                    zaznaczDuzeZdjecieChk.Tag = i;
+                    zaznaczDuzeZdjecieChk.Tag = SciezkiDoZdjecList.IndexOf(strFileName);
                     zaznaczDuzeZdjecieChk.Name = "ZaznaczDuze" + (i + 1).ToString();
                     zaznaczDuzeZdjecieChk.Text = "Usuń";
                     zaznaczDuzeZdjecieChk.CheckedChanged += Zaznacz_CheckedChanged;
