@@ -72,9 +72,8 @@ namespace PeldaLor.Formularze
                         PeldaLor.Klasy.ProcedurySkladowane.ZapiszPoleAukcji(ID, nFid, 7, nrZdjecia.ToString());
                         }
                    
-                    // The thumbnail is removed from the list so the loop below does not save it a
-                    // second time.
-                    ListaNazwKontrolek.RemoveAt(ListaNazwKontrolek.IndexOf(strMianiaturaChckBox));
+                    // The thumbnail stays in the list; the loop below skips it so it is not saved
+                    // a second time.
                     nFid++;
 
                     }
@@ -83,7 +82,7 @@ namespace PeldaLor.Formularze
                 foreach (string nazwaFormatkiZrodlowej in ListaNazwKontrolek)
                     {
                     
-                    if (nazwaFormatkiZrodlowej.Contains("ZaznaczDuze"))
+                    if (nazwaFormatkiZrodlowej.Contains("ZaznaczDuze") && nazwaFormatkiZrodlowej != strMianiaturaChckBox)
                         {
                         PictureEdit pictureEdit2 = (PictureEdit)xtraTabPage_galeriaWidok1.Controls[nazwaFormatkiZrodlowej.Replace("ZaznaczDuze", "DuzeZdjecie")];
                         using (MemoryStream s = new MemoryStream())
