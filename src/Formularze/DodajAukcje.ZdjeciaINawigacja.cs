@@ -107,7 +107,7 @@ namespace PeldaLor.Formularze
 
                                 // This records the field number under the checkbox name, so
                                 // unticking the box can delete that field from the saved listing.
-                                DictKontrolkaNumerFid.Add(Zaznacz.Name, numerFid + 1);
+                                DictKontrolkaNumerFid.Add(Zaznacz.Name, numerFid + 1 + k);
 
                                 // The EndsWith test keeps a control name from being added to the
                                 // list twice.
@@ -480,6 +480,9 @@ namespace PeldaLor.Formularze
                     }
 
                     CheckEdit chckMale = (CheckEdit)xtraTabPage_galeriaWidok2.Controls[chckBox.Name.Replace("ZaznaczDuze", "ZaznaczMale")]; //to bedzie mała kontrolka
+                    if (bPoprawAukcje && DictKontrolkaNumerFid.ContainsKey(chckBox.Name))
+                        ProcedurySkladowane.UsunPoleAukcji(this.ID, DictKontrolkaNumerFid[chckBox.Name]);
+                    ListaZaznaczonychCheckBoxow.Remove(chckBox.Name);
                     IloscZaznaczonychZdjec--;
                     chckMale.Checked = chckBox.Checked;
 
