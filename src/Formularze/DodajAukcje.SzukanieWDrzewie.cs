@@ -44,7 +44,7 @@ namespace PeldaLor.Formularze
                 // The comparison is case-sensitive and culture-aware, and an empty prefix matches
                 // every node.
                 string s = node[column].ToString();
-                if (s.StartsWith(substr))
+                if (this.foundNode == null && s.StartsWith(substr))
                     this.foundNode = node;
             }
             /// <summary>
