@@ -152,7 +152,6 @@ namespace PeldaLor.Formularze
                     txtEmail.Text = dtDanePaczki.Rows[i]["ODBIORCA_EMAIL"].ToString();
                     txtTelefon.Text = dtDanePaczki.Rows[i]["ODBIORCA_TELEFON"].ToString();
                     txtPunktOdbioru.Text = dtDanePaczki.Rows[i]["KOD_PUNKTU_ODBIORU"].ToString();
-                    txtPunktNadania.Text = dtDanePaczki.Rows[i]["KOD_PUNKTU_NADANIA"].ToString();
                     txtImie.Text = dtDanePaczki.Rows[i]["ODBIORCA_IMIE"].ToString();
                     txtNazwisko.Text = dtDanePaczki.Rows[i]["ODBIORCA_NAZWISKO"].ToString();
                     txtUlica.Text = dtDanePaczki.Rows[i]["ODBIORCA_ULICA"].ToString();
@@ -170,9 +169,10 @@ namespace PeldaLor.Formularze
                     txtKwotaPobrania.Text = dtDanePaczki.Rows[i]["KWOTA_POBRANIA"].ToString();
                     memoInfoDodatkowe.Text = dtDanePaczki.Rows[i]["INFO_DODATKOWE"].ToString();
                     _idKontrahenta = Convert.ToInt32(dtDanePaczki.Rows[i]["ID_KONTRAHENTA"]);
-                    cmbRozmiarPaczki.Text = dtDanePaczki.Rows[i]["WIELKOSC_PACZKI"].ToString();
                     lookupOperator.EditValue = dtDanePaczki.Rows[i]["KOD_OPERATORA"].ToString();
                     lookupKurier.EditValue = Convert.ToInt32(dtDanePaczki.Rows[i]["ID_KURIERA"]);
+                    cmbRozmiarPaczki.Text = dtDanePaczki.Rows[i]["WIELKOSC_PACZKI"].ToString();
+                    txtPunktNadania.Text = dtDanePaczki.Rows[i]["KOD_PUNKTU_NADANIA"].ToString();
                     txtUzytkownik.Text = dtDanePaczki.Rows[i]["UZYTKOWNIK"].ToString();
                     txtKodNadaniaPaczki.Text = dtDanePaczki.Rows[i]["KOD_NADANIA_PACZKI"].ToString();
                     txtKodReferencyjny.Text = dtDanePaczki.Rows[i]["KOD_REFERENCYJNY"].ToString();
@@ -300,20 +300,22 @@ namespace PeldaLor.Formularze
             // or below, so values the user typed are kept.
             if (operatorPrzesylki == Enumeratory.OperatorzyPrzesylek.APACZKA)
             {
+                int wymiar;
+                decimal waga;
                 //jezeli pole jest puste wpisz domyslny rozmiar z bazy danych
-                if (Convert.ToInt32(txtWymiar1.Text) <= 0)
+                if (!Int32.TryParse(txtWymiar1.Text, out wymiar) || wymiar <= 0)
                 {
                     txtWymiar1.Text = ProcedurySkladowane.PobierzWartoscParametru("aPaczkaDomW1");
                 }
-                if (Convert.ToInt32(txtWymiar2.Text) <= 0)
+                if (!Int32.TryParse(txtWymiar2.Text, out wymiar) || wymiar <= 0)
                 {
                     txtWymiar2.Text = ProcedurySkladowane.PobierzWartoscParametru("aPaczkaDomW2");
                 }
-                if (Convert.ToInt32(txtWymiar3.Text) <= 0)
+                if (!Int32.TryParse(txtWymiar3.Text, out wymiar) || wymiar <= 0)
                 {
                     txtWymiar3.Text = ProcedurySkladowane.PobierzWartoscParametru("aPaczkaDomW3");
                 }
-                if (Convert.ToDecimal(txtWaga.Text) <= 0)
+                if (!Decimal.TryParse(txtWaga.Text, out waga) || waga <= 0)
                 {
                     txtWaga.Text = ProcedurySkladowane.PobierzWartoscParametru("aPaczkaDomWaga");
                 }
@@ -371,10 +373,11 @@ namespace PeldaLor.Formularze
                 dtDataOdbioruKurierOd.Enabled = true;
                 sbtnCzyscDateOdbioruOd.Enabled = true;
                 sbtnCzyscDateOdbioruDo.Enabled = true;
-                // The start is preset to now + 10 min so it passes the past-time check on leaving
+                // An empty start is preset to now + 10 min so it passes the past-time check on leaving
                 // the field. UstawGodzinyDlaKurierow then keeps this start, because the end is
                 // still null only if it was empty before.
-                dtDataOdbioruKurierOd.EditValue = DateTime.Now.AddMinutes(10);
+                if (dtDataOdbioruKurierOd.EditValue == null)
+                    dtDataOdbioruKurierOd.EditValue = DateTime.Now.AddMinutes(10);
                 dtDataOdbioruKurierOd.Focus();
                 UstawGodzinyDlaKurierow();
             }
@@ -780,6 +783,15 @@ namespace PeldaLor.Formularze
                 dataOdbioruKurieraDo = (Convert.ToDateTime(dtDataOdbioruKurierDo.EditValue)).ToString("yyyyMMdd HH:mm");
             }
 
+            int wymiar1 = 0;
+            int wymiar2 = 0;
+            int wymiar3 = 0;
+            decimal waga = 0;
+            Int32.TryParse(txtWymiar1.Text, out wymiar1);
+            Int32.TryParse(txtWymiar2.Text, out wymiar2);
+            Int32.TryParse(txtWymiar3.Text, out wymiar3);
+            Decimal.TryParse(txtWaga.Text, out waga);
+
              // A new parcel is passed as id 0, and the id returned by the procedure replaces the
              // current one.
              _idPaczki = ProcedurySkladowane.ZapiszPaczke(_idPaczki, lookupOperator.EditValue.ToString(), Convert.ToInt32(lookupKurier.EditValue), txtImie.Text,
@@ -787,7 +799,7 @@ namespace PeldaLor.Formularze
                         txtKodPocztowy.Text, txtKraj.Text, txtPunktOdbioru.Text, txtPunktNadania.Text, Convert.ToDecimal(txtKwotaPobrania.Text),
                         Convert.ToDecimal(txtKwotaUbezpieczenia.Text), dataNadania, dataOdbioru, dataZwrotu, _idKontrahenta,
                         memoInfoDodatkowe.Text, cmbRozmiarPaczki.Text, txtKodReferencyjny.Text, dataOdbioruKuriera, dataOdbioruKurieraDo,
-                        Convert.ToInt32(txtWymiar1.Text), Convert.ToInt32(txtWymiar2.Text), Convert.ToInt32(txtWymiar3.Text), Convert.ToDecimal(txtWaga.Text),
+                        wymiar1, wymiar2, wymiar3, waga,
                         Convert.ToInt16(chkOdbieraKurier.EditValue), rgTypAdresu.EditValue.ToString(), Convert.ToInt16(chkDuzaPaczka.EditValue),
                         Convert.ToInt16(chkNietypowaPaczka.EditValue));
             return _idPaczki;
