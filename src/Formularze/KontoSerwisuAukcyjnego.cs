@@ -128,12 +128,12 @@ namespace PeldaLor.Formularze
             }
             else
             {
-                Globalne.ListaMagazynow.Clear();
                 if (Globalne.ListaMagazynow.IndexOf(control.GetItem(e.Index).ToString()) > -1)
                 {
                     Globalne.ListaMagazynow.Remove(control.GetItem(e.Index).ToString());
                     this.listBoxControl1.Items.Remove(control.GetItem(e.Index).ToString());
                 }
+                Globalne.ListaMagazynow.Clear();
                 this.checkedListBoxControl2.Items.Clear();
                 this.checkedListBoxControl3.Items.Clear();
                 this.DictIdNazwaUsulugi.Clear();
@@ -283,8 +283,8 @@ namespace PeldaLor.Formularze
             this.listBoxControl1.Items.Add(strNazwaMagazynu);
             DataTable table = ProcedurySkladowane.PobierzUslugi(Globalne.DictNazwaMagazynuIdMagazynu[strNazwaMagazynu], 1);
             DataTable table2 = ProcedurySkladowane.PobierzUslugi(Globalne.DictNazwaMagazynuIdMagazynu[strNazwaMagazynu], 0);
-            // The warehouse id is taken from the list box's selected item, not from the argument.
-            this.dIdMagazynuDoEdycji = Globalne.DictNazwaMagazynuIdMagazynu[this.listBoxControl1.SelectedItem.ToString()];
+            // The warehouse id is taken from the argument.
+            this.dIdMagazynuDoEdycji = Globalne.DictNazwaMagazynuIdMagazynu[strNazwaMagazynu];
             this.checkedListBoxControl2.Items.Clear();
             this.checkedListBoxControl3.Items.Clear();
             for (int i = 0; i < table.Rows.Count; i++)
@@ -1554,9 +1554,9 @@ namespace PeldaLor.Formularze
                             this.checkedListBoxControl1.Items[strArray[i]].CheckState = CheckState.Checked;
                             break;
                         }
-                        if (Globalne.ListaMagazynow.IndexOf(((ListBoxItem) this.checkedListBoxControl1.Items[i]).Value.ToString()) == -1)
+                        if (Globalne.ListaMagazynow.IndexOf(strArray[i]) == -1)
                         {
-                            Globalne.ListaMagazynow.Add(((ListBoxItem) this.checkedListBoxControl1.Items[i]).Value.ToString());
+                            Globalne.ListaMagazynow.Add(strArray[i]);
                         }
                     }
                 }
