@@ -158,6 +158,7 @@ namespace PeldaLor.Formularze
                 DataRowView row = (DataRowView) this.gvKategorieZmapowane.GetRow(selectedRows[0]);
                 num = int.Parse(row["id"].ToString());
                 ProcedurySkladowane.ZapiszOdmapowanie(num);
+                this.gridListaZmapowanych.DataSource = ProcedurySkladowane.PobierzListeZmapowanychKategorii();
                 // Both grids are refreshed, because the unpinned category moves back into the
                 // unmapped list.
                 this.ZaladujListeKategoriMagNieZamapowanych();
@@ -170,6 +171,10 @@ namespace PeldaLor.Formularze
         {
             int num2 = 0;
             TreeListNode focusedNode = this.treeList_kategorieAllegro.FocusedNode;
+            if (focusedNode == null)
+            {
+                return;
+            }
             try
             {
                 num2 = int.Parse(focusedNode.GetDisplayText("catId").ToString());
@@ -193,6 +198,7 @@ namespace PeldaLor.Formularze
                     DataRowView row = (DataRowView) this.gvKategorieMag.GetRow(selectedRows[0]);
                     num = int.Parse(row["ID_KATEGORII"].ToString());
                     ProcedurySkladowane.ZapiszMapowanie((decimal) num, num2);
+                    this.gridListaZmapowanych.DataSource = ProcedurySkladowane.PobierzListeZmapowanychKategorii();
                     this.ZaladujListeKategoriMagNieZamapowanych();
                     // The mapped grid is reloaded for the node just used, so it shows the link
                     // that was added. If no shop category is selected, nothing is saved and no
