@@ -385,8 +385,8 @@ namespace PeldaLor.Formularze
         }
 
         /// <summary>
-        /// Runs before the focused control gets the key, so Enter picks a row even while typing in
-        /// the auto-filter row. Returning true stops any further handling of the key.
+        /// Runs before the focused control gets the key, so Enter reaches the pick button even while
+        /// typing in the auto-filter row. Returning true stops any further handling of the key.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -419,6 +419,11 @@ namespace PeldaLor.Formularze
 
         private void simpleButton_Wybor_Click(object sender, EventArgs e)
         {
+            if (null == this.gvListaAdresatow.GetRow(this.gvListaAdresatow.FocusedRowHandle))
+            {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
             this.RezultatWykonania = true;
         }
     }

@@ -69,6 +69,10 @@ namespace PeldaLor.Formularze {
         }
 
         private void sBtnWybierz_Click(object sender, EventArgs e) {
+            if (null == gvPunkty.GetRow(gvPunkty.FocusedRowHandle)) {
+                this.DialogResult = DialogResult.None;
+                return;
+            }
             this.kodPunktu = Klasy.Utils.PodajWartoscKomorkiZGridString(gvPunkty, "KOD");
             this.kodPocztowy = Klasy.Utils.PodajWartoscKomorkiZGridString(gvPunkty, "KOD_POCZTOWY");
             this.miejscowosc = Klasy.Utils.PodajWartoscKomorkiZGridString(gvPunkty, "MIEJSCOWOSC");

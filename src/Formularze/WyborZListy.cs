@@ -42,6 +42,8 @@ namespace PeldaLor.Formularze
 
         protected override void Zatwierdz()
         {
+            if (gvLista.GetRow(gvLista.FocusedRowHandle) == null)
+                return;
             Zapamietaj();
             Zakoncz(_wynik);
         }
