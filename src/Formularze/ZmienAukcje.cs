@@ -51,8 +51,8 @@ namespace PeldaLor.Formularze
 
         private void sbtnZatwierdz_Click(object sender, EventArgs e)
         {
-            // Each ticked step runs whatever the earlier ones returned; only the last value
-            // assigned decides whether the dialog closes. With nothing ticked it closes with OK.
+            // Each ticked step runs whatever the earlier ones returned; the dialog closes only
+            // if every ticked step succeeded. With nothing ticked it closes with OK.
             var blad = true; //potrzebne by np. zmiana ilości mogła zapisać się osobno niezależnie od zmiany cen
 
             if (chkZmienIlosc.CheckState == CheckState.Checked)
@@ -61,10 +61,10 @@ namespace PeldaLor.Formularze
             // Ticking any one price box sends all three current prices together.
             if (chkZmienCeneKT.CheckState == CheckState.Checked || chkZmienCeneMin.CheckState == CheckState.Checked ||
                 chkZmienCeneWyw.CheckState == CheckState.Checked)
-                blad = ZmienCene();
+                blad = ZmienCene() && blad;
 
             if (chkZakonczAukcje.CheckState == CheckState.Checked)
-                blad = ZmienKonczenieAukcji();
+                blad = ZmienKonczenieAukcji() && blad;
 
             if (blad)
             {
