@@ -138,8 +138,8 @@ namespace PeldaLor.Formularze
             // ZwrotProwizji_Load.
             if (e.Column.Name == "POWOD" && !UstawionoPasekPrzewijania)
             {
-                String ID_AKTU_ZAKUPOWEGO = Utils.PodajWartoscKomorkiZGridString((GridView)view, "ID_AKTU_ZAKUPOWEGO");
-                DataTable tabPowodyZwrotow = (ProcedurySkladowane.PobierzPowodyZwrotowDlaAktuZakupowego(Utils.PodajWartoscKomorkiZGridString((GridView)view, "ID_AKTU_ZAKUPOWEGO")));
+                String ID_AKTU_ZAKUPOWEGO = Convert.ToString(view.GetRowCellValue(e.RowHandle, "ID_AKTU_ZAKUPOWEGO"));
+                DataTable tabPowodyZwrotow = (ProcedurySkladowane.PobierzPowodyZwrotowDlaAktuZakupowego(ID_AKTU_ZAKUPOWEGO));
                 RepositoryItemComboBox ricb = new RepositoryItemComboBox();
                 // A new editor is built for each row, so the drop-down lists only the reasons
                 // valid for that row's purchase.
@@ -189,6 +189,11 @@ namespace PeldaLor.Formularze
             String Powod = "";
             String Uwagi = "";
             String Tytul = "";
+
+            if (backgroundWorker1.IsBusy)
+            {
+                return;
+            }
 
             dtWnioski.Rows.Clear();
 
@@ -407,7 +412,7 @@ namespace PeldaLor.Formularze
         {
             // After a failure the list is loaded again. The rows still shown are the purchases
             // whose requests were not filed, and the message appears only if at least one remains.
-            if (bylBlad)
+            if (bylBlad || e.Error != null)
             {
                 LadujGrupowaListePowodow();
                 LadujPozycjeDoWniskow();
