@@ -90,33 +90,36 @@ namespace PeldaLor.Klasy
         public static List<AllegroFormPole> GetPolaAllegroCechTowaru(int? catId, int? IdArtykulu)
         {
             if (!IdArtykulu.HasValue) IdArtykulu = 0;
-            // The reader is not disposed here, so its connection stays open until it is garbage
-            // collected.
-            var rdr = GetPolaAllegroCechTowaruReader(catId, IdArtykulu);
-            var listaPol = new List<AllegroFormPole>();
-
-            while (rdr.Read())
+            // The reader is disposed before returning, which also closes its connection.
+            using (var rdr = GetPolaAllegroCechTowaruReader(catId, IdArtykulu))
             {
-                var pole = new AllegroFormPole();
-                DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
-                listaPol.Add(pole);
+                var listaPol = new List<AllegroFormPole>();
+
+                while (rdr.Read())
+                {
+                    var pole = new AllegroFormPole();
+                    DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
+                    listaPol.Add(pole);
+                }
+                return listaPol;
             }
-            return listaPol;
         }
 
         public static List<AllegroFormPole> GetPolaAllegroDodatkowychCechTowaru(int? catId, int? IdArtykulu)
         {
             if (!IdArtykulu.HasValue) IdArtykulu = 0;
-            var rdr = GetPolaAllegroDodatkowychCechTowaruReader(catId, IdArtykulu);
-            var listaPol = new List<AllegroFormPole>();
-
-            while (rdr.Read())
+            using (var rdr = GetPolaAllegroDodatkowychCechTowaruReader(catId, IdArtykulu))
             {
-                var pole = new AllegroFormPole();
-                DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
-                listaPol.Add(pole);
+                var listaPol = new List<AllegroFormPole>();
+
+                while (rdr.Read())
+                {
+                    var pole = new AllegroFormPole();
+                    DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
+                    listaPol.Add(pole);
+                }
+                return listaPol;
             }
-            return listaPol;
         }
 
         /// <summary>
@@ -155,16 +158,18 @@ namespace PeldaLor.Klasy
         /// </summary>
         public static AllegroFormPole GetPoleAllegro(int? sellFormId, int? IdArtykulu)
         {
-            var rdr = GetPoleAllegroReader(sellFormId, IdArtykulu);
-            if (rdr == null) return null;
-            // The loop body returns on the first row, so it runs at most once.
-            while (rdr.Read())
+            using (var rdr = GetPoleAllegroReader(sellFormId, IdArtykulu))
             {
-                var pole = new AllegroFormPole();
-                DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
-                return pole;
+                if (rdr == null) return null;
+                // The loop body returns on the first row, so it runs at most once.
+                while (rdr.Read())
+                {
+                    var pole = new AllegroFormPole();
+                    DataRecordHelper.CreateRecord<AllegroFormPole>(rdr, pole);
+                    return pole;
+                }
+                return null;
             }
-            return null;
         }
     }
 }
