@@ -78,6 +78,9 @@ namespace PeldaLor.Klasy
                 // With variants, the generated fields start at 230, leaving room above them for
                 // the variants panel and its label.
                 pozycjaY_ostatniegoKomponentu = 230;
+                formularzAukcji.backstageViewClientControl_dodatkoweCechyTowaru.Controls.Clear();
+                formularzAukcji.backstageViewClientControl_dodatkoweCechyTowaru.Controls.Add(formularzAukcji.panelWarianty);
+                formularzAukcji.backstageViewClientControl_dodatkoweCechyTowaru.Controls.Add(formularzAukcji.labelWarianty);
                 formularzAukcji.panelWarianty.Visible = true;
                 formularzAukcji.labelWarianty.Visible = true;
                 // When an existing auction is being edited, the variants come from that auction,
@@ -505,7 +508,7 @@ namespace PeldaLor.Klasy
             object obiektKontrolki = new TimeEdit();
             (obiektKontrolki as TimeEdit).Name = pole.nazwaKontrolki;
             (obiektKontrolki as TimeEdit).Properties.Mask.MaskType = MaskType.DateTime;
-            (obiektKontrolki as TimeEdit).Properties.Mask.EditMask = "yyyy-MM-dd hh:mm";
+            (obiektKontrolki as TimeEdit).Properties.Mask.EditMask = "yyyy-MM-dd HH:mm";
             (obiektKontrolki as TimeEdit).MaskBox.Mask.UseMaskAsDisplayFormat = true;
             (obiektKontrolki as TimeEdit).Size = new Size(194, 20);
             (obiektKontrolki as TimeEdit).TabIndex = 0;
