@@ -36,11 +36,13 @@ namespace PeldaLor.Klasy
                        * field obtained from the reader and
                        * convert the value with the ChangeType
                        * method of the Convert object, using
-                       * the field type reported by the record.*/
+                       * the type of the matching property.*/
 
+                      object fieldValue = record.GetValue(currentFieldIndex);
+                      Type targetType = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                       p.SetValue(myClass,
-                          Convert.ChangeType(record.GetValue(currentFieldIndex),
-                          record.GetFieldType(currentFieldIndex)), null);
+                          fieldValue == DBNull.Value && targetType.IsValueType ? null :
+                          Convert.ChangeType(fieldValue, targetType), null);
                       // Only the first property with a matching name is set.
                       break;
                   }
