@@ -40,12 +40,14 @@ namespace PeldaLor.Klasy
         /// </summary>
         public static IEnumerable GetKategorieAllegro()
         {
-            var rdr = GetKategorieAllegroReader();
-            while (rdr.Read())
+            using (var rdr = GetKategorieAllegroReader())
             {
-                var kategoriaAllegro = new KategorieAllegro();
-                DataRecordHelper.CreateRecord<KategorieAllegro>(rdr, kategoriaAllegro);
-                yield return kategoriaAllegro;
+                while (rdr.Read())
+                {
+                    var kategoriaAllegro = new KategorieAllegro();
+                    DataRecordHelper.CreateRecord<KategorieAllegro>(rdr, kategoriaAllegro);
+                    yield return kategoriaAllegro;
+                }
             }
         }
     }
