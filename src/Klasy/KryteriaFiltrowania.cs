@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace PeldaLor.Klasy
 {
   public static class KryteriaFiltrowania
@@ -17,9 +19,9 @@ namespace PeldaLor.Klasy
         return "";
       }
 
-      // The date goes in through DateTime.ToString(), so its format follows the current culture,
-      // wrapped in '#...#'.
-      return " and data_wystawienia >= '#" + Globalne.DataOd.ToString() + "#'";
+      // The date goes in as a culture-invariant sortable literal (yyyy-MM-ddTHH:mm:ss),
+      // wrapped in quotes.
+      return " and data_wystawienia >= '" + Globalne.DataOd.ToString("s", CultureInfo.InvariantCulture) + "'";
     }
 
 
