@@ -174,10 +174,10 @@ namespace PeldaLor.Klasy
                 cmd.CommandTimeout = Globalne.CommandTimeoutShort;
                 cmd.Parameters.Add("@id_transakcji", SqlDbType.VarChar, 30).Value = idTransakcji;
                 conn.Open();
-                // When no row matches, ExecuteScalar yields null and ToString throws; the catch
-                // then returns the empty string, so callers get "" both for "no parcel" and for a
+                // When no row matches, ExecuteScalar yields null, which converts to the empty
+                // string, so callers get "" both for "no parcel" and for a
                 // database error.
-                tmp = cmd.ExecuteScalar().ToString();
+                tmp = Convert.ToString(cmd.ExecuteScalar());
                 conn.Close();
                 return tmp;
             }
@@ -828,7 +828,7 @@ namespace PeldaLor.Klasy
                 cmd.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
                 conn.Open();
                 // ExecuteScalar yields null when no parcel is selected.
-                tmp = cmd.ExecuteScalar().ToString();
+                tmp = Convert.ToString(cmd.ExecuteScalar());
                 conn.Close();
                 return tmp;
             }

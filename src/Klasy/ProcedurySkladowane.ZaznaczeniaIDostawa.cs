@@ -239,9 +239,9 @@ namespace PeldaLor.Klasy
                     command.CommandTimeout = Globalne.CommandTimeoutShort;
                     command.Parameters.Add("@id_konta", SqlDbType.Int).Value = Globalne.IdKonfiguracji;
                     command.Parameters.Add("@id_uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
-                    // With no matching row, ExecuteScalar returns null and ToString throws. The
-                    // catch below then yields "", which is the same value as an error.
-                    strSignum = command.ExecuteScalar().ToString();
+                    // With no matching row, ExecuteScalar returns null, which converts to "", the
+                    // same value as an error.
+                    strSignum = Convert.ToString(command.ExecuteScalar());
                 }
                 connection.Close();
                 connection.Dispose();
@@ -269,7 +269,7 @@ namespace PeldaLor.Klasy
                     command.CommandTimeout = Globalne.CommandTimeoutShort;
                     command.Parameters.Add("@id_konta", SqlDbType.Int).Value = Globalne.IdKonfiguracji;
                     command.Parameters.Add("@id_transakcji", SqlDbType.VarChar, 30).Value = idTransakcji;
-                    strSignum = command.ExecuteScalar().ToString();
+                    strSignum = Convert.ToString(command.ExecuteScalar());
                 }
                 connection.Close();
                 connection.Dispose();
