@@ -74,8 +74,12 @@ namespace PeldaLor.Klasy
                 conn.Close();
                 conn.Dispose();
             }
-            catch
+            catch (Exception err)
             {
+                if (!String.IsNullOrEmpty(err.Message) && err.Message != " ")
+                {
+                    Utils.ErrorMessage(err.Message);
+                }
             }
         }
 
@@ -495,7 +499,7 @@ namespace PeldaLor.Klasy
                 {
                     selCommand.CommandType = CommandType.StoredProcedure;
                     selCommand.CommandTimeout = Globalne.CommandTimeoutShort;
-                    selCommand.Parameters.Add("@id_konta", SqlDbType.VarChar).Value = Globalne.IdKonfiguracji;
+                    selCommand.Parameters.Add("@id_konta", SqlDbType.VarChar).Value = idKonta ?? (object)Globalne.IdKonfiguracji;
                     // The sync runs inside the procedure, and no result is read. The
                     // CommandTimeoutShort limit applies to the whole call.
                     selCommand.ExecuteReader();
