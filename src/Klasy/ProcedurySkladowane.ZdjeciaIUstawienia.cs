@@ -823,7 +823,7 @@ namespace PeldaLor.Klasy
 
                         cmdData.Parameters.Add("@Id_systemu", SqlDbType.Int).Value = dIdSystemu;
                         cmdData.Parameters.Add("@Id_Uzytkownika", SqlDbType.Int).Value = Globalne.IdUzytkownika;
-                        cmdData.Parameters.Add("@Kontrolka", SqlDbType.Int).Value = strKodKontrolka;
+                        cmdData.Parameters.Add("@Kontrolka", SqlDbType.VarChar).Value = strKodKontrolka;
 
                         cmdData.CommandType = CommandType.StoredProcedure;
 
@@ -945,6 +945,9 @@ namespace PeldaLor.Klasy
                     // As in the size overload, failures are shown only as a message.
                     cmd.ExecuteNonQuery();
                 }
+
+                cnn.Close();
+                cnn.Dispose();
 
             }
             catch (Exception exError)
