@@ -183,7 +183,7 @@ namespace PeldaLor.Klasy
 
                         sqlConn.ConnectionString = Globalne.ConnectionString;
                         sqlConn.Open();
-                        cmd.ExecuteReader();
+                        cmd.ExecuteNonQuery();
                         komunikat = parMe.Value.ToString();
                         sqlConn.Close();
                         sqlConn.Dispose();
