@@ -108,7 +108,7 @@ namespace PeldaLor.Klasy
                         cmd.Parameters.Add(id);
                         polaczenie.ConnectionString = Globalne.ConnectionString;
                         polaczenie.Open();
-                        cmd.ExecuteReader();                        
+                        cmd.ExecuteNonQuery();
                         polaczenie.Close();
                         polaczenie.Dispose();
                         // The returned id is read from the parameters collection after the
@@ -164,7 +164,7 @@ namespace PeldaLor.Klasy
                         cmd.Parameters.Add(id);
                         polaczenie.ConnectionString = Globalne.ConnectionString;
                         polaczenie.Open();
-                        cmd.ExecuteReader();
+                        cmd.ExecuteNonQuery();
                         polaczenie.Close();
                         polaczenie.Dispose();
                         return Convert.ToInt32(cmd.Parameters["@id_adresu"].Value);
