@@ -107,7 +107,8 @@ namespace PeldaLor.Klasy
 
                 Int32 value = 0;
 
-                var connection = new SqlConnection(Globalne.ConnectionString);
+                using (var connection = new SqlConnection(Globalne.ConnectionString))
+                {
                 connection.Open();
 
                 using (var cmd = new SqlCommand("select dbo.AUK_Func_PodajIloscDoAukcji(@id_konta, @id_artykulu,@numer_aukcji)", connection))
@@ -123,6 +124,7 @@ namespace PeldaLor.Klasy
                 }
                 connection.Close();
                 connection.Dispose();
+                }
 
                 // Only a positive quantity is passed through, because callers always expect at
                 // least one unit.
