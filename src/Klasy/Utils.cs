@@ -80,10 +80,9 @@ namespace PeldaLor.Klasy
             int iIndeks = wynik.IndexOf("<hr>");
             while (iIndeks != -1)
             {
-                // Each tag is cut together with the one character before it, because the first
-                // substring stops at iIndeks - 1. A tag at the very start of the text gives a
-                // length of -1, so Substring throws.
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 4);
+                // Each tag is cut on its own, and the text before it is kept whole, including a
+                // tag at the very start of the text.
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 4);
                 iIndeks = wynik.IndexOf("<hr>");
             }
             iIndeks = wynik.IndexOf("<font");
@@ -96,40 +95,39 @@ namespace PeldaLor.Klasy
                 // cutting with a negative length.
                 if (iIndeks > iKoniec) { break; }
 
-                // The whole "<font ...>" opening tag is replaced by a single space, and the
-                // character before it is dropped as well. For example "ab<font color=red>cd"
-                // becomes "a cd".
-                wynik = wynik.Substring(0, iIndeks - 1) + " " + wynik.Substring(iKoniec + 1);
+                // The whole "<font ...>" opening tag is replaced by a single space. For example
+                // "ab<font color=red>cd" becomes "ab cd".
+                wynik = wynik.Substring(0, iIndeks) + " " + wynik.Substring(iKoniec + 1);
                 iIndeks = wynik.IndexOf("<font");
             }
             iIndeks = wynik.IndexOf("</font>");
             while (iIndeks != -1)
             {
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 7);
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 7);
                 iIndeks = wynik.IndexOf("</font>");
             }
             iIndeks = wynik.IndexOf("<UL>");
             while (iIndeks != -1)
             {
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 4);
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 4);
                 iIndeks = wynik.IndexOf("<UL>");
             }
             iIndeks = wynik.IndexOf("</UL>");
             while (iIndeks != -1)
             {
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 5);
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 5);
                 iIndeks = wynik.IndexOf("</UL>");
             }
             iIndeks = wynik.IndexOf("<li>");
             while (iIndeks != -1)
             {
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 4);
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 4);
                 iIndeks = wynik.IndexOf("<li>");
             }
             iIndeks = wynik.IndexOf("</li>");
             while (iIndeks != -1)
             {
-                wynik = wynik.Substring(0, iIndeks - 1) + wynik.Substring(iIndeks + 5);
+                wynik = wynik.Substring(0, iIndeks) + wynik.Substring(iIndeks + 5);
                 iIndeks = wynik.IndexOf("</li>");
             }
 
@@ -1302,10 +1300,12 @@ namespace PeldaLor.Klasy
                 myDialog.FileName = nazwaPliku;
                 myDialog.DefaultExt = ".pdf";
                 myDialog.Filter = "pdf files (*.pdf)|*.pdf|All files (*.*)|*.*";
-                // The dialog's result is not checked. After Cancel, the file name stays as it was
-                // given, so the label is still written under that name, relative to the current
-                // directory.
-                myDialog.ShowDialog();
+                // The label is written only when the user confirms the dialog. After Cancel,
+                // nothing is written and false is returned.
+                if (myDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
 
                 // create a new file    
                 FileStream fs = new FileStream(myDialog.FileName, FileMode.Create);

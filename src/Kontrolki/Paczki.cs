@@ -724,12 +724,12 @@ namespace PeldaLor.Kontrolki
                     string nazwaFolderu = "";
                     System.Windows.Forms.FolderBrowserDialog dlg = new FolderBrowserDialog();
 
-                    // Cancelling the folder dialog leaves the folder name empty, and the download
-                    // still starts with an empty folder.
-                    if (dlg.ShowDialog() == DialogResult.OK)
+                    // Cancelling the folder dialog downloads nothing.
+                    if (dlg.ShowDialog() != DialogResult.OK)
                     {
-                        nazwaFolderu = dlg.SelectedPath;
+                        return;
                     }
+                    nazwaFolderu = dlg.SelectedPath;
 
                     Formularze.SynchroProgress form = new Formularze.SynchroProgress(PeldaLor.Klasy.Enumeratory.SynchronizacjaOperacje.PobieranieEtykiet);
                     form.nazwaFolderu = nazwaFolderu;
