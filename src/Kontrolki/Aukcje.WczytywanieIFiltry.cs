@@ -87,6 +87,7 @@ namespace PeldaLor.Kontrolki
                 xpServerCollectionSource1 = new XPServerCollectionSource(session1, typeof(AUK_ALL_AUKCJE_V_BRW),
                     CriteriaOperator.Parse(ZbudujFiltr()));
                 gcAukcje.DataSource = xpServerCollectionSource1;
+                iRowHandle = biezacyRekord;
                 PrzywrocPodswietlenieNaGridzie(iRowHandle, topRowIndex);
                 // The row count is published after the new source is bound, so it reflects the
                 // filtered result.
