@@ -92,7 +92,7 @@ namespace PeldaLor.Kontrolki
                         }
                     }
                 }
-                else
+                else if (bCzyDalejOddemka)
                 {
                     // Jezeli w wpisie 'wystawiona' jest 0 to poprawa dotyczy edycji formularza.
                     if (wystawiona == 0)
