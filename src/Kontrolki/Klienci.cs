@@ -610,6 +610,10 @@ namespace PeldaLor.Kontrolki
                 {
                     WczytajWiadomosci();
                 }
+                else if (xtraTabControl2.SelectedTabPage.Name == "xTabPagePaczkiKlienta")
+                {
+                    paczkiKlienta1.PobierzPaczkiKlienta(Utils.PodajWartoscKomorkiZGridInt(gvKlienci, "ID_KONTRAHENTA"), "klient");
+                }
             }
         }
 
