@@ -469,8 +469,10 @@ namespace PeldaLor.Kontrolki
             }
             else
             {
-                // Without marks the focused theme is removed. IdMotywu must have been set by
-                // OdswiezSzcszegoly beforehand.
+                // Without marks the focused theme is removed. IdMotywu is reloaded from the
+                // focused row by OdswiezSzcszegoly first.
+                timerOdswiezSzczegoly.Stop();
+                OdswiezSzcszegoly();
                 DialogResult rsp = Utils.Pytanie("Czy usunąć wybrany motyw?");
                 if (rsp == DialogResult.Yes)
                 {
