@@ -730,18 +730,26 @@ namespace PeldaLor.Formularze
         {
             // The column header menu is shown explicitly, and the group options are removed from
             // it because grouping is turned off in both grids.
-            if (e.MenuType == GridMenuType.Column)
-                (e.Menu as ViewMenu).Show(e.Point);
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnGroupBox);
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnGroup);
+
+            if (e.MenuType == GridMenuType.Column)
+            {
+                (e.Menu as ViewMenu).Show(e.Point);
+                e.Allow = false;
+            }
         }
 
         private void gvDetCenyArtykulu_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            if (e.MenuType == GridMenuType.Column)
-                (e.Menu as ViewMenu).Show(e.Point);
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnGroupBox);
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnGroup);
+
+            if (e.MenuType == GridMenuType.Column)
+            {
+                (e.Menu as ViewMenu).Show(e.Point);
+                e.Allow = false;
+            }
         }
 
         private void gvArtykuly_KeyDown(object sender, KeyEventArgs e)

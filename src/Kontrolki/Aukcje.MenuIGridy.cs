@@ -669,48 +669,52 @@ namespace PeldaLor.Kontrolki
 
         private void gvAukcje_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            // The column header menu is shown here directly, and the best-fit options are then
-            // removed in all four grids.
+            // The best-fit options are removed in all four grids, and the column header menu is
+            // then shown here directly.
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvDetTransakcje_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvDetKomentarze_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvDetKoszty_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvAukcje_RowCellStyle(object sender, RowCellStyleEventArgs e)

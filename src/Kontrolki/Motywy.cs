@@ -609,16 +609,16 @@ namespace PeldaLor.Kontrolki
         private void gvMotywy_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             // Column header menus are shown at the click point, without the two sort options
-            // hidden below.
+            // hidden first.
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnSortDescending);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnSortAscending);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 GridViewMenu menu = e.Menu as GridViewMenu;
                 menu.Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnSortDescending);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, GridStringId.MenuColumnSortAscending);
-
         }
 
         #endregion gvMotywy_PopupMenuShowing

@@ -317,14 +317,15 @@ namespace PeldaLor.Kontrolki
         /// </summary>
         private void gvPaczki_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            if (e.MenuType == GridMenuType.Column)
-            {
-                e.Menu.Show(e.Point); //wyświetl opcje wyboru kolumn widocznych
-            }
-
             //ukrycie niektóryvh menu na nagłówku
             PeldaLor.Klasy.Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescending);
             PeldaLor.Klasy.Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnGroup); //pogrupowanie kolumn
+
+            if (e.MenuType == GridMenuType.Column)
+            {
+                e.Menu.Show(e.Point); //wyświetl opcje wyboru kolumn widocznych
+                e.Allow = false;
+            }
         }
 
         /// <summary>

@@ -336,13 +336,14 @@ namespace PeldaLor.Kontrolki
         /// </summary>
         private void gvPoczta_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnGroup);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnGroupBox);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 ((DevExpress.XtraGrid.Menu.ViewMenu)e.Menu).Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnGroup);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnGroupBox);
         }
 
         private void gvPoczta_RowCellStyle(object sender, RowCellStyleEventArgs e)

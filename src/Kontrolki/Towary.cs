@@ -1086,35 +1086,38 @@ namespace PeldaLor.Kontrolki
         /// </summary>
         private void gvTowary_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }                        
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
         }
 
         private void gvDetAukcje_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }            
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
         }
 
         private void gvDetKlienci_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }            
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortDescendingMultiple);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnAutoFilterRowShow);
         }  
       
         private void gvTowary_RowCellStyle(object sender, RowCellStyleEventArgs e)

@@ -229,43 +229,51 @@ namespace PeldaLor.Kontrolki
 
         private void gvTransakcje_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
-            if (e.MenuType == GridMenuType.Column)
-            {
-                e.Menu.Show(e.Point);
-            }
             // The best-fit entries are removed from the column header menu of each grid.
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
             Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
+            if (e.MenuType == GridMenuType.Column)
+            {
+                e.Menu.Show(e.Point);
+                e.Allow = false;
+            }
         }
 
         private void gvDetAukcje_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvDetWiadomosci_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         private void gvDetTransakcjeWgrupie_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
+
             if (e.MenuType == GridMenuType.Column)
             {
                 e.Menu.Show(e.Point);
+                e.Allow = false;
             }
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFit);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnBestFitAllColumns);
         }
 
         #endregion Menu Popup Przy nagłówku kolumny

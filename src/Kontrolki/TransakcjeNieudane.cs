@@ -682,14 +682,15 @@ namespace PeldaLor.Kontrolki
 
         private void gvTransakcjeNieudane_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
-            // The column-header menu is shown explicitly, and two of its options are then hidden.
+            // Two options of the column-header menu are hidden, and the menu is then shown explicitly.
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnColumnCustomization);
+            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnShowFieldList);
+
             if (e.MenuType == DevExpress.XtraGrid.Views.Grid.GridMenuType.Column)
             {
                 ((ViewMenu)e.Menu).Show(e.Point);
+                e.Allow = false;
             }
-
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnColumnCustomization);
-            Utils.UkryjOpcjeMenuNaglowkaKolumn(sender, e, DevExpress.XtraGrid.Localization.GridStringId.MenuColumnShowFieldList);
         }
 
         private void gvTransakcjeNieudane_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
