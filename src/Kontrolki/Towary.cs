@@ -230,6 +230,7 @@ namespace PeldaLor.Kontrolki
             gcTowary.DataSource = xpServerCollectionSource1;
 
             iRowHandle = gvTowary.LocateByValue("ID_ARTYKULU", idTowaru);
+            biezacyRekord = iRowHandle;
 
             if (biezacyRekord != System.Int32.MinValue)
             {
