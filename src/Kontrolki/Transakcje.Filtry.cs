@@ -20,7 +20,7 @@ namespace PeldaLor.Kontrolki
             {
                 // An empty EditValue means no status filter. The clear button is shown only while
                 // a status is chosen.
-                if (lookupEditStatusy.EditValue.ToString() != "")
+                if (Convert.ToString(lookupEditStatusy.EditValue) != "")
                 {
                     WczytajTransakcje();
                     sbtnCzyscFiltrStatusZam.Visible = true;
@@ -173,7 +173,7 @@ namespace PeldaLor.Kontrolki
         {
             if (e.KeyCode == Keys.Space)
             {
-                OdznaczWszystko();
+                Utils.ZaznaczUzywajacSpacji(gcTransakcje, gvTransakcje, iRowHandle, "ZAZNACZONE", "ID", idUzycia);
             }
             else if (e.KeyCode == Keys.Add)
             {

@@ -336,11 +336,10 @@ namespace PeldaLor.Kontrolki
 
             // The status is compared by its code (EditValue, the KOD_STATUSU value member), not by
             // the displayed text. Single quotes are doubled so a code containing ' stays inside
-            // the string literal. Rows without a linked order are excluded first.
-            if (lookupEditStatusy.Text != "Wszystkie")
+            // the string literal. Rows without a linked order are excluded first. "Wszystkie" has
+            // the empty code, and an empty EditValue means no status filter.
+            if (Convert.ToString(lookupEditStatusy.EditValue) != "")
             {
-                // EditValue must be set whenever the text is not "Wszystkie".
-                // PobierzStatusyZamowienDoFiltrowania preselects the first row for this reason.
                 filt = filt + " AND ID_ZAMOWIENIA IS NOT NULL AND STATUS_ZAM = '" + lookupEditStatusy.EditValue.ToString().Replace("'", "''") + "'";
             }
 
