@@ -1015,6 +1015,15 @@ namespace PELSANIA.RALSAVEL.Administrator
                     Application.Exit();
                 }
             }
+            catch (ThreadAbortException)
+            {
+                throw;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Logowanie", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Application.Exit();
+            }
             finally
             {
                 // DuringLogon has to be cleared before Logout(true) runs, because Logout does
