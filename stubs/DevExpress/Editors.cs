@@ -51,7 +51,8 @@ namespace DevExpress.XtraEditors
         }
         void Zamknij(object sender, EventArgs e)
         {
-            if (Visible && !Enabled) return;   // a dialog that the handler opened is still open
+            // a dialog that the handler opened is still open (its loop may run before this form is disabled)
+            if (Visible && (!Enabled || Application.OpenForms.Cast<Form>().SkipWhile(f => f != this).Skip(1).Any(f => f.Modal && f.Visible))) return;
             Application.Idle -= Zamknij;
             if (Visible && base.DialogResult != DialogResult.None) base.DialogResult = base.DialogResult;
         }
@@ -123,18 +124,21 @@ namespace DevExpress.XtraEditors
         public string ToolTip { set => Tip.Set(this, value); }
         public SuperToolTip SuperTip { set => Tip.Set(this, value?.ToString()); }
         public ToolTipController ToolTipController { get; set; }
-        /// <summary>As on .NET, the Click handlers run before the button's DialogResult closes the form (Mono raises the closing events first).</summary>
+        /// <summary>As on .NET, the form holds the button's DialogResult while the Click handlers run, so one may set it back to None, and it closes the form after them (Mono raises the closing events first).</summary>
         protected override void OnClick(EventArgs e)
         {
             var wynik = DialogResult;
+            var f = FindForm();
+            var wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            bool ustaw = wynik != DialogResult.None && f != null && f.DialogResult == DialogResult.None;
+            if (ustaw) wynikOkna.SetValue(f, wynik);
             DialogResult = DialogResult.None;
             try { base.OnClick(e); }
             finally { DialogResult = wynik; }
-            var f = FindForm();
-            if (wynik == DialogResult.None || f == null || f.DialogResult != DialogResult.None) return;
-            if (f.Visible) f.DialogResult = wynik;
             // a handler that closed the form itself (Close) leaves the button's result, as on .NET
-            else typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(f, wynik);
+            if (!ustaw || f.DialogResult != wynik || !f.Visible) return;
+            wynikOkna.SetValue(f, DialogResult.None);
+            f.DialogResult = wynik;
         }
         protected override void OnCreateControl()
         {
