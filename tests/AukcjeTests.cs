@@ -255,6 +255,19 @@ namespace PeldaLor.Tests
             Assert.Equal(7, Convert.ToInt32(Oferta(id, "ilosc_dostepna")));
             Assert.Equal(25m, Convert.ToDecimal(Oferta(id, "cena_kt")));
             Assert.Equal("7|25.00", Wartosc("select ilosc_dostepna || '|' || cena_kt from dbo.AUK_ALL_AUKCJE where id = @p0", id));
+            // a refused quantity keeps the window open even though the price that follows it is changed
+            var wynik = DialogResult.None;
+            var komunikaty = Okna(() => Wywolaj(m, "barButtonItem16_ItemClick"), 0, (typeof(ZmienAukcje), f =>
+            {
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinIlosc").EditValue = 0;
+                Pole<DevExpress.XtraEditors.SpinEdit>(f, "spinNowaCenaKT").EditValue = 30m;
+                Klik(f, "sbtnZatwierdz");
+                wynik = f.DialogResult;
+                f.Close();
+            }));
+            Assert.Contains(komunikaty, k => k.Contains("Liczba przedmiotów musi być większa od zera."));
+            Assert.NotEqual(DialogResult.OK, wynik);
+            Assert.Equal(30m, Convert.ToDecimal(Oferta(id, "cena_kt")));
         }
 
         [Fact]
