@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-        static readonly System.Reflection.FieldInfo wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        internal static readonly System.Reflection.FieldInfo wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         bool zamykanie;
         /// <summary>As on .NET, a DialogResult set in code closes a modal form once the handler that set it has returned (Mono raises FormClosing/FormClosed inside the setter).</summary>
         public new DialogResult DialogResult
@@ -129,15 +129,14 @@ namespace DevExpress.XtraEditors
         {
             var wynik = DialogResult;
             var f = FindForm();
-            var wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             bool ustaw = wynik != DialogResult.None && f != null && f.DialogResult == DialogResult.None;
-            if (ustaw) wynikOkna.SetValue(f, wynik);
+            if (ustaw) XtraForm.wynikOkna.SetValue(f, wynik);
             DialogResult = DialogResult.None;
             try { base.OnClick(e); }
             finally { DialogResult = wynik; }
             // a handler that closed the form itself (Close) leaves the button's result, as on .NET
             if (!ustaw || f.DialogResult != wynik || !f.Visible) return;
-            wynikOkna.SetValue(f, DialogResult.None);
+            XtraForm.wynikOkna.SetValue(f, DialogResult.None);
             f.DialogResult = wynik;
         }
         protected override void OnCreateControl()
