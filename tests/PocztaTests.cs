@@ -167,6 +167,13 @@ namespace PeldaLor.Tests
                 File.Copy(Path.Combine(Skrzynka, "pobrane", "1.eml"), Path.Combine(Skrzynka, "3.eml"));
                 Komunikaty(() => { Wywolaj(m, "barButtonItemOdbierz_ItemClick"); Czekaj(() => odbierz.Enabled); });
                 Assert.Equal(1L, Convert.ToInt64(Skalar("select count(*) from ZD_EMAIL_V where Temat = @p0", "Pytanie " + znak)));
+
+                // a fetch that fails is reported on the window's thread, and the button and the status come back
+                Directory.Delete(Path.Combine(Skrzynka, "pobrane"), true);
+                File.WriteAllText(Path.Combine(Skrzynka, "pobrane"), "");
+                var bledy = Komunikaty(() => { Wywolaj(m, "barButtonItemOdbierz_ItemClick"); Czekaj(() => odbierz.Enabled); });
+                Assert.StartsWith("Wystąpił błąd:", Assert.Single(bledy));
+                Assert.Equal("", Pole<LabelControl>(main, "labelControlPobieraniePoczty").Text);
             }
             finally
             {
@@ -209,6 +216,10 @@ namespace PeldaLor.Tests
                     Assert.Equal(0, m.poczta2.gvPoczta.DataRowCount);
                     m.UstawAktywnoscKontrolek();
                     Assert.False(Pole<BarButtonItem>(m, "barButtonItemNowaWiadomosc").Enabled);
+                    // without the permission, going back to the received tab enables neither Reply nor Receive
+                    Pole<XtraTabControl>(m, "xtraTabControl5").SelectedTabPageIndex = 1;
+                    Pole<XtraTabControl>(m, "xtraTabControl5").SelectedTabPageIndex = 0;
+                    Assert.False(Pole<BarButtonItem>(m, "barButtonItemOdp").Enabled || Pole<BarButtonItem>(m, "barButtonItemOdbierz").Enabled);
                 }
                 finally { Skalar("insert into UZYTKOWNIK_UPRAWNIENIE (ID_UZYTKOWNIKA, ID_FIRMY, KOD) values (1, 1, 'SerwerpocztowyU')"); }
             }

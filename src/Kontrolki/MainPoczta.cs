@@ -77,13 +77,14 @@ namespace PeldaLor.Kontrolki
         private void xtraTabControl5_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // Reply and Receive act on poczta1, so they are enabled only while the received tab
-            // (index 0) is shown.
+            // (index 0) is shown, and only as far as UstawAktywnoscKontrolek enabled the mail
+            // buttons (barButtonItemePoczta follows the same permission check).
             if (!string.IsNullOrEmpty(xtraTabControl5.SelectedTabPage.Name))
             {
                 if (xtraTabControl5.SelectedTabPageIndex == 0)
                 {
-                    barButtonItemOdp.Enabled = true;
-                    barButtonItemOdbierz.Enabled = true;
+                    barButtonItemOdp.Enabled = barButtonItemePoczta.Enabled;
+                    barButtonItemOdbierz.Enabled = barButtonItemePoczta.Enabled;
                 }
                 else
                 {
@@ -485,6 +486,8 @@ namespace PeldaLor.Kontrolki
             }
             catch (Exception exc)
             {
+                // The button, the status label and the message belong to the UI thread.
+                this.Invoke(new System.Windows.Forms.MethodInvoker(delegate {
                 if (barButtonItemOdbierz.Enabled == false)
                 {
 
@@ -492,6 +495,7 @@ namespace PeldaLor.Kontrolki
                 }
                 MainForm.ZmienLabelOdbierzPoczte = "";
                 Utils.ErrorMessage("Wystąpił błąd:" + exc.Message);
+                }));
 
             }
 
