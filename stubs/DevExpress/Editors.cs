@@ -37,6 +37,9 @@ namespace DevExpress.XtraEditors
 
         internal static readonly System.Reflection.FieldInfo wynikOkna = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         bool zamykanie;
+        int petle;
+        /// <summary>How many message loops (this form's and the dialogs opened from its handlers) are running on the stack.</summary>
+        static int Petle() => new System.Diagnostics.StackTrace().GetFrames().Count(r => r.GetMethod()?.Name == "RunLoop" && r.GetMethod().DeclaringType == typeof(Application));
         /// <summary>As on .NET, a DialogResult set in code closes a modal form once the handler that set it has returned (Mono raises FormClosing/FormClosed inside the setter).</summary>
         public new DialogResult DialogResult
         {
@@ -45,14 +48,15 @@ namespace DevExpress.XtraEditors
             {
                 if (!Modal || zamykanie || value == DialogResult.None || wynikOkna == null) { base.DialogResult = value; return; }
                 wynikOkna.SetValue(this, value);
+                petle = Petle();
                 Application.Idle -= Zamknij;
                 Application.Idle += Zamknij;
             }
         }
         void Zamknij(object sender, EventArgs e)
         {
-            // a dialog that the handler opened is still open (its loop may run before this form is disabled)
-            if (Visible && (!Enabled || Application.OpenForms.Cast<Form>().SkipWhile(f => f != this).Skip(1).Any(f => f.Modal && f.Visible))) return;
+            // the handler that set the result is still running: a dialog it opened runs its own loop, also between two dialogs
+            if (Visible && (!Enabled || Petle() > petle)) return;
             Application.Idle -= Zamknij;
             if (Visible && base.DialogResult != DialogResult.None) base.DialogResult = base.DialogResult;
         }
